@@ -126,13 +126,13 @@ namespace BelbeRia
                     if (this.radsaveInOne.Checked)
                     {
                         // One-file mode: each file holds both languages. getParaType decides the
-                        // layout from the lines and the source alphabet. The loop index i is
-                        // stored as the result's file index.
+                        // layout from the lines and the source alphabet. The file's index in
+                        // sourcePathList is stored as the result's file index.
                         for (int i = 0; i < needSearchFilePath.Count; i++)
                         {
                             string[] lines = File.ReadAllLines(needSearchFilePath[i], this.myenco);
                             nPTTL = baseFun.getParaType(lines, val);
-                            searchResults = func.searchInOneTxtRegEx(keyword1, keyword2, lines, nPTTL, this.CHstoplist, this.ENstoplist, this.isIgnorantCase, i, val, other, ref resultENNum, ref resultCHNum, ref isempty);
+                            searchResults = func.searchInOneTxtRegEx(keyword1, keyword2, lines, nPTTL, this.CHstoplist, this.ENstoplist, this.isIgnorantCase, this.sourcePathList.IndexOf(needSearchFilePath[i]), val, other, ref resultENNum, ref resultCHNum, ref isempty);
                             if (!isempty)
                             {
                                 // OK skips this file and continues. Cancel ends the whole search
@@ -174,14 +174,14 @@ namespace BelbeRia
                             isempty = this.getChEnLines(needSearchFilePath[i], ref _chlines, ref _enlines, ref erro);
                             if (!isempty)
                             {
-                                // After OK, the search still runs on whatever lines were loaded
-                                // for this pair.
+                                // OK skips this pair and continues.
                                 if (MessageBox.Show(erro + "\r\n" + searchInfo.NotAlignedSkip, searchInfo.Info, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                                 {
                                     return;
                                 }
+                                continue;
                             }
-                            searchResults = func.searchInTwoTxtRegEx(keyword1, keyword2, _chlines, _enlines, this.CHstoplist, this.ENstoplist, this.isIgnorantCase, i, val, other, ref resultENNum, ref resultCHNum, ref isempty);
+                            searchResults = func.searchInTwoTxtRegEx(keyword1, keyword2, _chlines, _enlines, this.CHstoplist, this.ENstoplist, this.isIgnorantCase, this.sourcePathList.IndexOf(needSearchFilePath[i]), val, other, ref resultENNum, ref resultCHNum, ref isempty);
                             if (searchResults.Count > 0)
                             {
                                 this.TotalSearchresult.AddRange(searchResults);
@@ -314,7 +314,7 @@ namespace BelbeRia
         private void btnSelSource_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog dialog = new FolderBrowserDialog();
-            dialog.Description = searchInfo.SaveDirectory;
+            dialog.Description = searchInfo.SourceDirectory;
             dialog.ShowNewFolderButton = false;
             dialog.SelectedPath = Directory.GetCurrentDirectory();
             if (dialog.ShowDialog() == DialogResult.OK)
@@ -821,6 +821,11 @@ namespace BelbeRia
             {
                 this.listPath.Items.RemoveAt(this.listPath.SelectedIndex);
             }
+        }
+
+        private void radioButton1_Click(object sender, EventArgs e)
+        {
+            this.sortType = 0;
         }
 
         /// <summary>

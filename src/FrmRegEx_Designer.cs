@@ -89,9 +89,9 @@ namespace BelbeRia
 
         /// <summary>
         /// Builds both tabs. Both scale radio buttons share cbSearchInAll_CheckedChanged, so that
-        /// handler runs twice per switch. radioButton1 has no Click handler; the sort-type handlers
-        /// and keyword TextChanged handlers reset sortType to 0 themselves. tabPage2 Enter resets
-        /// the SL/TL selector every time the results tab is shown.
+        /// handler runs twice per switch. radioButton1 (no sort) sets sortType to 0, as the other
+        /// sort handlers set theirs. tabPage2 Enter resets the SL/TL selector every time the results
+        /// tab is shown.
         /// </summary>
         private void InitializeComponent()
         {
@@ -304,6 +304,7 @@ namespace BelbeRia
             this.radioButton1.TabStop = true;
             this.radioButton1.Text = "不排序";
             this.radioButton1.UseVisualStyleBackColor = true;
+            this.radioButton1.Click += new EventHandler(this.radioButton1_Click);
             this.btnSave.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnSave.Location = new Point(0x219, 0x31);
             this.btnSave.Name = "btnSave";

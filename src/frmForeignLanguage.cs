@@ -87,12 +87,27 @@ namespace BelbeRia
             }
         }
 
+        //选中的文本加入ListBox，不重复
+        private void combTxtPath_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!this.listPath.Items.Contains(this.combTxtPath.SelectedItem))
+            {
+                this.listPath.Items.Add(this.combTxtPath.SelectedItem);
+            }
+        }
+
         //ListBox中双击之后，删除
         private void listPath_DoubleClick(object sender, EventArgs e)
         {
             // A double-click with nothing selected gives index -1, which is skipped.
             if (listPath.SelectedIndex >= 0)
                 this.listPath.Items.RemoveAt(listPath.SelectedIndex);
+        }
+
+        //不排序
+        private void radioButton1_Click(object sender, EventArgs e)
+        {
+            this.sortType = 0;
         }
 
         //英语右排序
@@ -603,8 +618,8 @@ namespace BelbeRia
             int totalEnNum = 0;                  //总共检索出多少条英文结果
             int chNum = 0;                       //当前文本检索出多少条中文结果
             int enNum = 0;                       //当前文本检索出多少条英文结果
-            // sourIndex is passed to the search routines as the file's index. btnView later uses
-            // the stored index to look a hit's file up in sourcePathList.
+            // The file's index in sourcePathList is passed to the search routines as the hit's
+            // file index. btnView and SaveResult look a hit's file up in sourcePathList with it.
             int sourIndex = 0;                   //检索到第几本书
             //检索时是否发现没有对齐的文章，也就是长度不等
             bool isDetectionAlign = true;
@@ -626,12 +641,12 @@ namespace BelbeRia
                     if (this.isIgnorantCase)
                     {
                         searchR = mysearch.searchInOneTxtOtherIgnoreCase(_keywordsInal, _keywordsEn, allStr, option, CHstoplist, ENstoplist,
-                        sourIndex, strCharacter, strCharacterOther, ref enNum, ref chNum, ref isDetectionAlign);
+                        sourcePathList.IndexOf(searchRange[sourIndex]), strCharacter, strCharacterOther, ref enNum, ref chNum, ref isDetectionAlign);
                     }
                     else
                     {
                         searchR = mysearch.searchInOneTxtOther(_keywordsInal, _keywordsEn, allStr, option, CHstoplist, ENstoplist,
-                        sourIndex, strCharacter, strCharacterOther, ref enNum, ref chNum, ref isDetectionAlign);
+                        sourcePathList.IndexOf(searchRange[sourIndex]), strCharacter, strCharacterOther, ref enNum, ref chNum, ref isDetectionAlign);
                     }
 
                     // The user can press Cancel to abort the whole search. In that case results
@@ -681,8 +696,7 @@ namespace BelbeRia
                     myCHlines.Clear();
                     myENlines.Clear();
                     // An unaligned or unreadable pair does not stop the loop if the user chooses
-                    // OK. The search still runs on whatever lines were loaded, which may be empty
-                    // or unequal lists.
+                    // OK: that pair is skipped.
                     isDetectionAlign = getChEnLines(searchRange[sourIndex], ref myCHlines, ref myENlines, ref ErrorMessage);
                     if (!isDetectionAlign)
                     {
@@ -691,16 +705,17 @@ namespace BelbeRia
                         {
                             return;
                         }
+                        continue;
                     }
                     if (this.isIgnorantCase)
                     {
                         searchR = mysearch.searchInTwoTxtIgnoreCase(_keywordsInal, _keywordsEn, myCHlines, myENlines, CHstoplist, ENstoplist,
-                                   sourIndex, strCharacter, ref enNum, ref chNum, ref isDetectionAlign);
+                                   sourcePathList.IndexOf(searchRange[sourIndex]), strCharacter, ref enNum, ref chNum, ref isDetectionAlign);
                     }
                     else
                     {
                         searchR = mysearch.searchInTwoTxt(_keywordsInal, _keywordsEn, myCHlines, myENlines, CHstoplist, ENstoplist,
-                                   sourIndex, strCharacter, ref enNum, ref chNum, ref isDetectionAlign);
+                                   sourcePathList.IndexOf(searchRange[sourIndex]), strCharacter, ref enNum, ref chNum, ref isDetectionAlign);
                     }
                     if (searchR.Count > 0)
                     {
@@ -1301,6 +1316,7 @@ namespace BelbeRia
             this.combTxtPath.Name = "combTxtPath";
             this.combTxtPath.Size = new System.Drawing.Size(232, 24);
             this.combTxtPath.TabIndex = 4;
+            this.combTxtPath.SelectedIndexChanged += new System.EventHandler(this.combTxtPath_SelectedIndexChanged);
             // 
             // groupBox6
             // 
@@ -1804,6 +1820,7 @@ namespace BelbeRia
             this.radioButton1.TabStop = true;
             this.radioButton1.Text = "不排序";
             this.radioButton1.UseVisualStyleBackColor = true;
+            this.radioButton1.Click += new System.EventHandler(this.radioButton1_Click);
             // 
             // btnView
             // 

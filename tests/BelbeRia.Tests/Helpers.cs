@@ -38,6 +38,12 @@ namespace BelbeRia.Tests
             if (c is RadioButton) ((RadioButton)c).Checked = value; else ((CheckBox)c).Checked = value;
         }
 
+        /// <summary>A public field of a window whose class the test does not name.</summary>
+        public static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name).GetValue(form);
+        }
+
         /// <summary>Starts the main window, as Program does.</summary>
         public static FrmMain OpenMain()
         {
