@@ -207,6 +207,9 @@ namespace BelbeRia
 				tarlistofAll.Clear(); 
 				srclist.Clear();
 				result.Clear();
+				//解决重复累加的问题
+				tempsearchnum = 0;
+				hitNumByFiles = new int[max];
 
 			}
 			if (TotalSearchresult.Count == 0)
@@ -220,6 +223,8 @@ namespace BelbeRia
 				//输出结果 
 				saveResult sr = new saveResult(); 
 				string repstr = sr.getResultMulti(TotalSearchresult,totalnum,tempHitnum,engQz,allQzlist);
+				//保存检索结果，resultIndex是files中的下标
+				sr.SaveResultMulti(TotalSearchresult, savedir, myenco, new List<string>(files), max);
 				this.webBrowser1.DocumentText = repstr;
 			}
 		}
@@ -275,7 +280,7 @@ namespace BelbeRia
 		private void btnSelSource_Click(object sender, System.EventArgs e)
 		{
 			FolderBrowserDialog openFolderDialog = new FolderBrowserDialog();
-			openFolderDialog.Description =searchInfo .SaveDirectory ;
+			openFolderDialog.Description =searchInfo .SourceDirectory ;
 			openFolderDialog.ShowNewFolderButton = false;
 			openFolderDialog.SelectedPath = Directory.GetCurrentDirectory();
 			if (openFolderDialog.ShowDialog() == DialogResult.OK)

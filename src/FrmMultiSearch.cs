@@ -190,8 +190,8 @@ namespace BelbeRia
 
             String SavePath = txtSavePath.Text.Trim();
 
-            // Both folders must exist, even though the results are only shown in the browser on
-            // this path.
+            // Both folders must exist: the results are shown in the browser and saved into the
+            // save folder.
             if (!System.IO.Directory.Exists(SavePath) || !System.IO.Directory.Exists(SourcePath))
             {
                 MessageBox.Show(de.searchInfo.DirectoryErrorSaveAndSour, de.searchInfo.Errormessage, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
@@ -315,6 +315,9 @@ namespace BelbeRia
 
                     sourceST.Clear();
                     resultList.Clear();
+                    //解决重复累加的问题
+                    num = 0;
+                    Sselects = new int[maxYB];
 
                 }
                 if (TotalSearchresult.Count == 0)
@@ -332,6 +335,8 @@ namespace BelbeRia
                     // The HTML is built from the totals of all files together with the same prefix
                     // list used for loading, so columns line up with translations.
                     string allsearchResult = save2html.getResultMulti(this.TotalSearchresult, TotalNum, TotalSselect, QZ, allTargetQzlist);
+                    //保存检索结果，resultIndex是SourceFiles中的下标
+                    save2html.SaveResultMulti(this.TotalSearchresult, SavePath, myenco, SourceFiles.ToList(), maxYB);
 
                     webBrowser1.DocumentText = allsearchResult;
 
@@ -414,7 +419,7 @@ namespace BelbeRia
         private void btnSelSource_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.FolderBrowserDialog dialog = new FolderBrowserDialog();
-            dialog.Description = de.searchInfo.SaveDirectory;
+            dialog.Description = de.searchInfo.SourceDirectory;
             dialog.ShowNewFolderButton = false;
             dialog.SelectedPath = System.IO.Directory.GetCurrentDirectory();
 

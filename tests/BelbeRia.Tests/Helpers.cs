@@ -13,12 +13,12 @@ namespace BelbeRia.Tests
     {
         /// <summary>
         /// xunit's app domain has no separator at the end of its ApplicationBase, so the program's
-        /// ApplicationBase + "LanguageSetting.xml" points beside the output folder: put a copy there.
+        /// ApplicationBase + file name points beside the output folder: put copies there.
         /// </summary>
         static Ui()
         {
             string appBase = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
-            foreach (string name in new[] { "LanguageSetting.xml" })
+            foreach (string name in new[] { "LanguageSetting.xml", "OneToManyLetters.txt" })
                 if (!appBase.EndsWith(Path.DirectorySeparatorChar.ToString())) File.Copy(Path.Combine(appBase, name), appBase + name, true);
         }
 
