@@ -1573,9 +1573,9 @@ namespace BelbeRia
                     {
                         enSen = enlines[i];
                         otherSen = Otherlines[i];
-                        // The count uses the plain substring FindAll, while the split and
-                        // highlight below use the whole-word variants with otherletter.
-                        OtherKey = FindAll(keyOther, otherSen);
+                        // The count uses the whole-word FindAll with otherletter, as the split and
+                        // highlight below do.
+                        OtherKey = FindAll(keyOther, otherSen, otherletter);
                         if (OtherKey > 0)
                         {
                             if (delENStopWords(ENstopList, enSen, letter) || delENStopWords(otherstopList, otherSen, otherletter))
@@ -1712,9 +1712,9 @@ namespace BelbeRia
                     {
                         enSen = enlines[i];
                         otherSen = Otherlines[i];
-                        // The count uses the case-blind substring FindAll, while the split and
-                        // highlight below use the whole-word variants with otherletter.
-                        OtherKey = FindAllIgnoreCase(keyOther, otherSen);
+                        // The count uses the case-blind whole-word FindAll with otherletter, as the
+                        // split and highlight below do.
+                        OtherKey = FindAllIgnoreCase(keyOther, otherSen, otherletter);
                         if (OtherKey > 0)
                         {
                             if (delENStopWords(ENstopList, enSen, letter) || delENStopWords(otherstopList, otherSen, otherletter))

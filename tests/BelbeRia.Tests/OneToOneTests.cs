@@ -66,5 +66,25 @@ namespace BelbeRia.Tests
             Assert.Equal(new[] { "b", "a" }, Ui.Field<List<searchResult>>(form, "TotalSearchresult").Select(r => r.strChSentence.Substring(0, 1)));
             form.Close();
         }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void SourceKeywordAloneMatchesOtherLettersAsWholeWords(bool caseBox)
+        {
+            string dir = Ui.TempDir(), save = Ui.TempDir();
+            Ui.Write(dir, "ru.txt", "Я ем яблоко.", "I eat an apple.", "Он с яблоком.", "He is with an apple.");
+            FrmMain main = Ui.OpenFromMenu("menuForeign");
+            Form form = main.frmforeign;
+            Ui.Set(form, "txtSourcePath", dir);
+            Ui.Set(form, "txtSavePath", save);
+            Ui.Set(form, "tbCharacterOther", "абвгдеёжзийклмнопрстуфхцчшщъыьэюяАБВГДЕЁЖЗИЙКЛМНОПРСТУФХЦЧШЩЪЫЬЭЮЯ");
+            Ui.Set(form, "keywordCh", "яблоко");
+            Ui.Check(form, "cbOnlyShowInBox", false);
+            Ui.Check(form, "cbCaseSensitive", caseBox);
+            Ui.Search(form, "btnOneToOne");
+            Assert.Equal("Я ем [яблоко].\r\nI eat an apple.\r\n", Ui.Saved(save));
+            form.Close();
+        }
     }
 }
