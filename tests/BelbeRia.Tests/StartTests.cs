@@ -16,6 +16,8 @@ namespace BelbeRia.Tests
             FrmMain main = Ui.OpenMain();
             Assert.Equal("One-to-one parallel corpus search", main.MainMenuStrip.Items[0].Text);
             Assert.Equal("English-Chinese bilingual search", MenuText(main, 0, 0));
+            Ui.Click(main, "menuForeign");
+            Assert.Equal("Source, left", Ui.Find<RadioButton>(main.frmforeign, "radioButton2").Text);
             main.Close();
 
             Properties.Settings.Default.languageSetting = "Chinese";
@@ -23,6 +25,8 @@ namespace BelbeRia.Tests
             {
                 main = Ui.OpenMain();
                 Assert.Equal("一对多正则式检索", MenuText(main, 1, 1));
+                Ui.Click(main, "menuForeign");
+                Assert.Equal("原文左排序", Ui.Find<RadioButton>(main.frmforeign, "radioButton2").Text);
                 main.Close();
             }
             finally
