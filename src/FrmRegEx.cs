@@ -726,7 +726,36 @@ namespace BelbeRia
         /// </summary>
         private Encoding getEnco()
         {
-            return baseFun.getEnco(this.combEnco);
+            string txt = this.combEnco.Text.Trim();
+            if (txt == "Default")
+            {
+                return Encoding.Default;
+            }
+            if (txt == "ASCII")
+            {
+                return Encoding.ASCII;
+            }
+            if (txt == "UTF-8")
+            {
+                return Encoding.UTF8;
+            }
+            if (txt == "Unicode")
+            {
+                return Encoding.Unicode;
+            }
+            if (txt == "UTF-32")
+            {
+                return Encoding.UTF32;
+            }
+            if (txt == "UTF-7")
+            {
+                return Encoding.UTF7;
+            }
+            if (txt == "BigEndianUnicode")
+            {
+                return Encoding.BigEndianUnicode;
+            }
+            return Encoding.GetEncoding("GBK");
         }
 
         /// <summary>

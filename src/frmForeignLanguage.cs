@@ -395,7 +395,41 @@ namespace BelbeRia
         /// </summary>
         private Encoding getEnco()
         {
-            return baseFun.getEnco(this.combEnco);
+            Encoding myenco;
+            string combvalue = this.combEnco.Text.Trim();
+            // Names are compared exactly after trimming. Any entry not listed here, including
+            // "GB2312" from the combo box, falls through to GBK.
+            if (combvalue == "Default")
+            {
+                myenco = Encoding.Default;
+            }
+            else if (combvalue == "ASCII")
+            {
+                myenco = Encoding.ASCII;
+            }
+            else if (combvalue == "UTF-8")
+            {
+                myenco = Encoding.UTF8;
+            }
+            else if (combvalue == "Unicode")
+            {
+                myenco = Encoding.Unicode;
+            }
+            else if (combvalue == "UTF-32")
+            {
+                myenco = Encoding.UTF32;
+            }
+            else if (combvalue == "UTF-7")
+            {
+                myenco = Encoding.UTF7;
+            }
+            else if (combvalue == "BigEndianUnicode")
+            {
+                myenco = Encoding.BigEndianUnicode;
+            }
+            else
+                myenco = Encoding.GetEncoding("GBK");
+            return myenco;
         }
 
         #region 检查
