@@ -345,6 +345,8 @@ namespace BelbeRia
             // cbCaseSensitive
             // 
             this.cbCaseSensitive.AutoSize = true;
+            this.cbCaseSensitive.Checked = true;
+            this.cbCaseSensitive.CheckState = System.Windows.Forms.CheckState.Checked;
             this.cbCaseSensitive.Location = new System.Drawing.Point(169, 57);
             this.cbCaseSensitive.Name = "cbCaseSensitive";
             this.cbCaseSensitive.Size = new System.Drawing.Size(107, 20);

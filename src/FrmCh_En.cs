@@ -130,10 +130,10 @@ namespace BelbeRia
 
         private void keywordCh_TextChanged(object sender, EventArgs e)
         {
-            if (keywordEn.Text.Trim() == "")
+            if (keywordCh.Text.Trim() == "" && (this.sortType == 1 || this.sortType == 2))
             {
-                radioButton4.Checked = false;
-                radioButton5.Checked = false;
+                radioButton2.Checked = false;
+                radioButton3.Checked = false;
                 radioButton1.Checked = true;
                 this.sortType = 0;
             }
@@ -141,10 +141,10 @@ namespace BelbeRia
 
         private void keywordEn_TextChanged(object sender, EventArgs e)
         {
-            if (keywordCh.Text.Trim() == "")
+            if (keywordEn.Text.Trim() == "" && (this.sortType == 3 || this.sortType == 4))
             {
-                radioButton2.Checked = false;
-                radioButton3.Checked = false;
+                radioButton4.Checked = false;
+                radioButton5.Checked = false;
                 radioButton1.Checked = true;
                 this.sortType = 0;
             }
@@ -202,7 +202,7 @@ namespace BelbeRia
 
         private void cbCaseSensitive_CheckedChanged(object sender, EventArgs e)
         {
-            this.isIgnorantCase = cbCaseSensitive.Checked;
+            this.isIgnorantCase = !cbCaseSensitive.Checked;
         }
 
         /// <summary>
@@ -296,6 +296,7 @@ namespace BelbeRia
             myform.webBrowser1.DocumentText = oneShowResult;
             myform.ShowDialog();
             myform.Close();
+            myform.Dispose();
         }
 
         /// <summary>
@@ -500,6 +501,7 @@ namespace BelbeRia
         private void txtSourcePath_TextChanged(object sender, EventArgs e)
         {
             this.cbSearchInAll.Checked = true;//只要发生改变，就重新切换属性
+            this.pathNameList.Clear();
         }
 
         //改变控件的编码

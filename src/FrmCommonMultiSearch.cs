@@ -169,6 +169,11 @@ namespace BelbeRia
 					// translation prefix in the path. Entry i of tarlistofAll therefore belongs to
 					// allQzlist[i].
 					string tarpath = baseFun.getEnPath(files[j], engQz, allQzlist[i]);
+					if (!File.Exists(tarpath))
+					{
+						MessageBox.Show(tarpath + searchInfo.NotExist, searchInfo.Errormessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
+						return;
+					}
 					string[] tarList = File.ReadAllLines(tarpath, myenco);
 					tarlist = new List<string>();
 					tarlist.AddRange(tarList);
@@ -361,9 +366,9 @@ namespace BelbeRia
 		private void cbcase_CheckedChanged(object sender, EventArgs e)
 		{
 			if (cbCaseSensitive.Checked)
-				isIgnorantCase = true;
+				isIgnorantCase = false;
 			else
-				isIgnorantCase = false; 
+				isIgnorantCase = true; 
 		}
 
 		private void FrmCommonMultiSearch_FormClosing(object sender, FormClosingEventArgs e)
@@ -375,6 +380,7 @@ namespace BelbeRia
 
 		private void FrmCommonMultiSearch_Load(object sender, EventArgs e)
 		{
+			bool isFontError = false;
 			try
 			{
 				foreach (Control  c  in   multigroupBox3.Controls)
@@ -411,7 +417,8 @@ namespace BelbeRia
 			catch(Exception e1)
 			{
 				// If the saved font cannot be used, Tahoma 9 is applied and the error is shown
-				// before the language step below runs.
+				// before the language step below runs, which then uses Tahoma 9 too.
+				isFontError = true;
 				foreach (Control c in multigroupBox3 .Controls)
 				{
 					if(c.GetType().ToString()=="System.Windows.Forms.TextBox")
@@ -437,8 +444,8 @@ namespace BelbeRia
 			}
 			//窗体、菜单加载
 			string curlanguage =BelbeRia.Properties.Settings.Default.languageSetting ;
-			string fontname =BelbeRia.Properties.Settings.Default.fontName ;
-			float fontsize =BelbeRia.Properties.Settings.Default.fontSize ;
+			string fontname =isFontError ? "Tahoma" : BelbeRia.Properties.Settings.Default.fontName ;
+			float fontsize =isFontError ? 9 : BelbeRia.Properties.Settings.Default.fontSize ;
 
 			List<Control> controlslist = new List<Control>();
 			controlslist=baseFun.getControls(this.tabControl1);

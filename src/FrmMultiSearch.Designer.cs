@@ -564,6 +564,8 @@ namespace BelbeRia
             // cbCaseSensitive
             // 
             this.cbCaseSensitive.AutoSize = true;
+            this.cbCaseSensitive.Checked = true;
+            this.cbCaseSensitive.CheckState = System.Windows.Forms.CheckState.Checked;
             this.cbCaseSensitive.Location = new System.Drawing.Point(552, 43);
             this.cbCaseSensitive.Name = "cbCaseSensitive";
             this.cbCaseSensitive.Size = new System.Drawing.Size(84, 16);

@@ -264,8 +264,13 @@ namespace BelbeRia
                     {
                         //找译文路径
                         var ENpath = de.baseFun.getEnPath(SourceFiles[i], QZ, allTargetQzlist[j]);
-                        // Every translation file must exist. ReadAllLines throws on a missing
-                        // path, and nothing here catches it.
+                        // Every translation file must exist. A missing one is reported and ends
+                        // the search, as a misaligned one does.
+                        if (!System.IO.File.Exists(ENpath))
+                        {
+                            MessageBox.Show(ENpath + de.searchInfo.NotExist, de.searchInfo.Errormessage, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            return;
+                        }
                         var ENarrayLine = System.IO.File.ReadAllLines(ENpath, myenco);
                         targetST=new List<string>();
                         targetST.AddRange(ENarrayLine.ToList());
@@ -507,12 +512,12 @@ namespace BelbeRia
         {
             if (cbCaseSensitive.Checked)
             {
-                // The flag is set to true when the case-match box is checked and is passed on to
+                // The flag is set to false when the case-match box is checked and is passed on to
                 // the search unchanged.
-                isIgnorantCase = true;
+                isIgnorantCase = false;
             }
             else
-                isIgnorantCase = false;
+                isIgnorantCase = true;
         }
 
         private void FrmMultiSearch_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
@@ -526,6 +531,7 @@ namespace BelbeRia
         /// </summary>
          void FrmMultiSearch_Load(object sender, EventArgs e)
         {
+            bool isFontError = false;
             try
             {
                 foreach (System.Windows.Forms.Control item in multigroupBox3.Controls)
@@ -564,6 +570,7 @@ namespace BelbeRia
             {
                 //上面是一个字体类型的转换时异常处理
                 //意思是，如果存在异常，则先变回正常格式
+                isFontError = true;
                 foreach (System.Windows.Forms.Control item in multigroupBox3.Controls)
                 {
                     if (item.GetType().ToString() == "System.Windows.Forms.TextBox")
@@ -595,13 +602,13 @@ namespace BelbeRia
 
             //语言切换
             string languageSetting = BelbeRia.Properties.Settings.Default.languageSetting;
-            string fontName = BelbeRia.Properties.Settings.Default.fontName;
-            float fontSize = BelbeRia.Properties.Settings.Default.fontSize;
+            string fontName = isFontError ? "Tahoma" : BelbeRia.Properties.Settings.Default.fontName;
+            float fontSize = isFontError ? 9F : BelbeRia.Properties.Settings.Default.fontSize;
 
             System.Collections.Generic.List<System.Windows.Forms.Control> clist = new System.Collections.Generic.List<System.Windows.Forms.Control>();
 
-            // Runs after the try/catch and reads the same font settings again, so any exception
-            // from them is not caught here.
+            // Runs after the try/catch and reads the same font settings again, or Tahoma 9 when
+            // they could not be used there.
             clist = de.baseFun.getControls(this.tabControl1);
             string name = "";
 

@@ -26,7 +26,7 @@ namespace BelbeRia
         public List<string> CHstoplist = new List<string>();
         public List<string> ENstoplist = new List<string>();
         /// <summary>
-        /// Set to true when cbCaseSensitive is checked and passed as-is to the search functions.
+        /// Set to true when cbCaseSensitive is unchecked and passed as-is to the search functions.
         /// </summary>
         public bool isIgnorantCase = false;
         /// <summary>
@@ -336,7 +336,7 @@ namespace BelbeRia
             saveResult aaa = new saveResult();
             searchFunc func = new searchFunc();
             bool ignoreCaseSensitive = false;
-            if (this.cbCaseSensitive.Checked)
+            if (!this.cbCaseSensitive.Checked)
             {
                 ignoreCaseSensitive = true;
             }
@@ -423,6 +423,7 @@ namespace BelbeRia
                             show.Close();
                         }
                         show.Close();
+                        show.Dispose();
                     }
                 }
             }
@@ -432,11 +433,11 @@ namespace BelbeRia
         {
             if (this.cbCaseSensitive.Checked)
             {
-                this.isIgnorantCase = true;
+                this.isIgnorantCase = false;
             }
             else
             {
-                this.isIgnorantCase = false;
+                this.isIgnorantCase = true;
             }
         }
 
@@ -558,10 +559,11 @@ namespace BelbeRia
 
         /// <summary>
         /// Text boxes in three groups get the configured font. If building it throws, those boxes
-        /// fall back to Tahoma 9 and the error is reported.
+        /// and the captioned controls fall back to Tahoma 9 and the error is reported.
         /// </summary>
         private void FrmRegEx_Load(object sender, EventArgs e)
         {
+            bool isFontError = false;
             try
             {
                 foreach (Control control in this.groupBox3.Controls)
@@ -588,6 +590,7 @@ namespace BelbeRia
             }
             catch (Exception exception)
             {
+                isFontError = true;
                 foreach (Control control in this.groupBox3.Controls)
                 {
                     if (control.GetType().ToString() == "System.Windows.Forms.TextBox")
@@ -612,8 +615,8 @@ namespace BelbeRia
                 MessageBox.Show(searchInfo.FontSettingError + "\r\n" + exception.ToString(), searchInfo.Errormessage, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             string languageSet = Properties.Settings.Default.languageSetting;
-            string fontName = Properties.Settings.Default.fontName;
-            float fontSize = Properties.Settings.Default.fontSize;
+            string fontName = isFontError ? "Tahoma" : Properties.Settings.Default.fontName;
+            float fontSize = isFontError ? 9f : Properties.Settings.Default.fontSize;
             List<Control> allControlsInForm = new List<Control>();
             // Every control under the tab control gets the configured font, keeping its own style.
             // Its caption is replaced by the localized name unless returnFaceName answers
@@ -786,30 +789,30 @@ namespace BelbeRia
         }
 
         /// <summary>
-        /// Without a translation keyword the translation sorts are invalid, so editing the source
-        /// keyword drops them back to no sorting.
+        /// Without a source keyword the source sorts are invalid, so clearing the source keyword
+        /// drops them back to no sorting.
         /// </summary>
         private void keywordCh_TextChanged(object sender, EventArgs e)
         {
-            if (this.keywordEn.Text.Trim() == "")
+            if (this.keywordCh.Text.Trim() == "" && (this.sortType == 1 || this.sortType == 2))
             {
-                this.radioButton4.Checked = false;
-                this.radioButton5.Checked = false;
+                this.radioButton2.Checked = false;
+                this.radioButton3.Checked = false;
                 this.radioButton1.Checked = true;
                 this.sortType = 0;
             }
         }
 
         /// <summary>
-        /// Without a source keyword the source sorts are invalid, so editing the translation
-        /// keyword drops them back to no sorting.
+        /// Without a translation keyword the translation sorts are invalid, so clearing the
+        /// translation keyword drops them back to no sorting.
         /// </summary>
         private void keywordEn_TextChanged(object sender, EventArgs e)
         {
-            if (this.keywordCh.Text.Trim() == "")
+            if (this.keywordEn.Text.Trim() == "" && (this.sortType == 3 || this.sortType == 4))
             {
-                this.radioButton2.Checked = false;
-                this.radioButton3.Checked = false;
+                this.radioButton4.Checked = false;
+                this.radioButton5.Checked = false;
                 this.radioButton1.Checked = true;
                 this.sortType = 0;
             }
@@ -997,12 +1000,13 @@ namespace BelbeRia
         }
 
         /// <summary>
-        /// A new source folder invalidates any manual file selection, so whole-collection mode is
-        /// forced.
+        /// A new source folder invalidates any manual file selection and the cached names, so
+        /// whole-collection mode is forced and the next partial mode lists the new folder.
         /// </summary>
         private void txtSourcePath_TextChanged(object sender, EventArgs e)
         {
             this.cbSearchInAll.Checked = true;
+            this.pathNameList.Clear();
         }
     }
 }

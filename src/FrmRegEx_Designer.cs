@@ -551,6 +551,8 @@ namespace BelbeRia
             this.cbAddComeFrom.Text = "结果加出处";
             this.cbAddComeFrom.UseVisualStyleBackColor = true;
             this.cbCaseSensitive.AutoSize = true;
+            this.cbCaseSensitive.Checked = true;
+            this.cbCaseSensitive.CheckState = CheckState.Checked;
             this.cbCaseSensitive.Location = new Point(150, 0x39);
             this.cbCaseSensitive.Name = "cbCaseSensitive";
             this.cbCaseSensitive.Size = new Size(0x6b, 20);

@@ -170,13 +170,12 @@ namespace BelbeRia
 
         private void keywordCh_TextChanged(object sender, EventArgs e)
         {
-            // Clearing the translation keyword while the source keyword is also empty resets
-            // translation-side sorting to "no sort". sortType 3 and 4 need a translation keyword
-            // to sort on.
-            if (keywordEn.Text.Trim() == "")
+            // Clearing the source keyword resets source-side sorting to "no sort". sortType 1
+            // and 2 need a source keyword to sort on.
+            if (keywordCh.Text.Trim() == "" && (this.sortType == 1 || this.sortType == 2))
             {
-                radioButton4.Checked = false;
-                radioButton5.Checked = false;
+                radioButton2.Checked = false;
+                radioButton3.Checked = false;
                 radioButton1.Checked = true;
                 this.sortType = 0;
             }
@@ -185,12 +184,12 @@ namespace BelbeRia
 
         private void keywordEn_TextChanged(object sender, EventArgs e)
         {
-            // Clearing the source keyword while the translation keyword is also empty resets
-            // source-side sorting to "no sort". sortType 1 and 2 need a source keyword.
-            if (keywordCh.Text.Trim() == "")
+            // Clearing the translation keyword resets translation-side sorting to "no sort".
+            // sortType 3 and 4 need a translation keyword.
+            if (keywordEn.Text.Trim() == "" && (this.sortType == 3 || this.sortType == 4))
             {
-                radioButton2.Checked = false;
-                radioButton3.Checked = false;
+                radioButton4.Checked = false;
+                radioButton5.Checked = false;
                 radioButton1.Checked = true;
                 this.sortType = 0;
             }
@@ -289,9 +288,9 @@ namespace BelbeRia
         private void cbCaseSensitive_CheckedChanged(object sender, EventArgs e)
         {
             if (cbCaseSensitive.Checked)
-                this.isIgnorantCase = true;
-            else
                 this.isIgnorantCase = false;
+            else
+                this.isIgnorantCase = true;
         }
 
 
@@ -547,6 +546,7 @@ namespace BelbeRia
                             myform.Close();
                         }
                         myform.Close();
+                        myform.Dispose();
                     }
                 }
                 else
@@ -820,7 +820,8 @@ namespace BelbeRia
         {
             #region 加载字体设置
             // If the saved font settings cannot be turned into a Font, the text boxes fall back to
-            // Tahoma 9 and the error is shown.
+            // Tahoma 9 and the error is shown. The other controls below then use Tahoma 9 too.
+            bool isFontError = false;
             try
             {
                 foreach (Control ct in this.groupBox3.Controls)
@@ -849,6 +850,7 @@ namespace BelbeRia
             }
             catch (Exception ex)
             {
+                isFontError = true;
                 foreach (Control ct in this.groupBox3.Controls)
                 {
                     if (ct.GetType().ToString() == "System.Windows.Forms.TextBox")
@@ -878,8 +880,8 @@ namespace BelbeRia
 
             #region 加载其它控件字体设置
             string currentLanguage = Properties.Settings.Default.languageSetting;
-            string newFontName = Properties.Settings.Default.fontName;
-            float newFontSize = Properties.Settings.Default.fontSize;
+            string newFontName = isFontError ? "Tahoma" : Properties.Settings.Default.fontName;
+            float newFontSize = isFontError ? 9 : Properties.Settings.Default.fontSize;
             List<Control> ControsList = new List<Control>();     //获取窗体上的所有控件
             ControsList = baseFun.getControls(this.tabControl1);
             string text = "";
@@ -942,8 +944,7 @@ namespace BelbeRia
                         isAddToCombTxtpath = true;
                         this.combTxtPath.Items.Clear();
                         // The directory is only scanned when no names are cached yet. Otherwise
-                        // the names from the last scan or search are reused, even if the directory
-                        // text has changed since then.
+                        // the names from the last scan or search of this directory are reused.
                         if (this.pathNameList.Count == 0)
                         {
                             //获取combTxtpath中所有.txt文件     
@@ -978,9 +979,11 @@ namespace BelbeRia
         //切换源文本目录
         private void txtSourcePath_TextChanged(object sender, EventArgs e)
         {
-            // Any change of the source directory drops partial mode. The per-file picks belonged
-            // to the old directory and would no longer match its list indexes.
+            // Any change of the source directory drops partial mode and the cached names. The
+            // per-file picks belonged to the old directory and would no longer match its list
+            // indexes.
             this.cbSearchInAll.Checked = true;//只要发生改变，就重新切换属性
+            this.pathNameList.Clear();
         }
 
         //保存结果
@@ -1421,6 +1424,8 @@ namespace BelbeRia
             // cbCaseSensitive
             // 
             this.cbCaseSensitive.AutoSize = true;
+            this.cbCaseSensitive.Checked = true;
+            this.cbCaseSensitive.CheckState = System.Windows.Forms.CheckState.Checked;
             this.cbCaseSensitive.Location = new System.Drawing.Point(169, 57);
             this.cbCaseSensitive.Name = "cbCaseSensitive";
             this.cbCaseSensitive.Size = new System.Drawing.Size(107, 20);

@@ -210,7 +210,7 @@ namespace BelbeRia {
             NotAligned = languageSetting.returnFaceName(NotAligned ,chORen);
             NotFound = languageSetting.returnFaceName(NotFound ,chORen);
             NotAlignedSkip = languageSetting.returnFaceName(NotAlignedSkip, chORen);
-            // sortCh has no lookup here, so it keeps its key string as its display text.
+            sortCh = languageSetting.returnFaceName(sortCh ,chORen);
             sortEn = languageSetting.returnFaceName(sortEn ,chORen);
             view = languageSetting.returnFaceName(view ,chORen);
             number = languageSetting.returnFaceName(number, chORen);

@@ -198,7 +198,7 @@ namespace BelbeRia
             strB.Append(strWebHead);
             strB.Append(strTableHead);
             strB.Append("\r\n<tr><td colspan = \"3\"><font color = \"#9932CD\" size = \"5\">&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;" + searchInfo.results + "&nbsp;&nbsp;" +
-                searchInfo.TotalChinesekeywords + "&nbsp;&nbsp;" + totalCH.ToString() + searchInfo.TotalEnglishkeywords+ "&nbsp;&nbsp;" + totalEN.ToString() + "</font></td></tr>\r\n");
+                searchInfo.TotalChinesekeywords + "&nbsp;&nbsp;" + totalCH.ToString() + "&nbsp;&nbsp;" + searchInfo.TotalEnglishkeywords+ "&nbsp;&nbsp;" + totalEN.ToString() + "</font></td></tr>\r\n");
 
             // This cell opens the inner table and is closed after the loop together with the outer
             // table, so the inner markup has to stay nested between these appends.

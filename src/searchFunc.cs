@@ -32,7 +32,7 @@ namespace BelbeRia
             j = 0;
             // The tot > 0 test keeps an empty source from being indexed. A single-character
             // findstr skips the inner loop and counts at once, because i == 0 == t - 1.
-            for (k = 0; k + 1 < tot && tot > 0; k++)
+            for (k = 0; k < tot && tot > 0; k++)
             {
 
                 if (sourcestr[k] == findstr[0])
@@ -75,7 +75,7 @@ namespace BelbeRia
             t = findstr.Length;
             i = 0;
             j = 0;
-            for (k = 0; k + 1 < tot && tot > 0; k++)
+            for (k = 0; k < tot && tot > 0; k++)
             {
 
                 if (sourcestr[k] == findstr[0])
@@ -2014,7 +2014,7 @@ namespace BelbeRia
                         if (oneKey > 0)
                         {
                             //添加屏蔽词，不满足屏蔽词的不要
-                            if (delENStopWords(OtherstopList, otherSen, oneletter) || delENStopWords(OnestopList, oneSen, otherletter))
+                            if (delENStopWords(OtherstopList, otherSen, otherletter) || delENStopWords(OnestopList, oneSen, oneletter))
                                 continue;
                             oneKeyNum = oneKeyNum + oneKey;
 
@@ -2044,7 +2044,7 @@ namespace BelbeRia
                         if (OtherKey > 0)
                         {
                             //添加屏蔽词，不满足屏蔽词的不要
-                            if (delENStopWords(OtherstopList, otherSen, oneletter) || delENStopWords(OnestopList, oneSen, otherletter))
+                            if (delENStopWords(OtherstopList, otherSen, otherletter) || delENStopWords(OnestopList, oneSen, oneletter))
                                 continue;
                             otherKeyNum = otherKeyNum + OtherKey;
                             string oneori = oneSen;
@@ -2145,7 +2145,7 @@ namespace BelbeRia
                         if (oneKey > 0)
                         {
                             //添加屏蔽词，不满足屏蔽词的不要
-                            if (delENStopWords(OtherstopList, otherSen, oneletter) || delENStopWords(OnestopList, oneSen, otherletter))
+                            if (delENStopWords(OtherstopList, otherSen, otherletter) || delENStopWords(OnestopList, oneSen, oneletter))
                                 continue;
                             oneKeyNum = oneKeyNum + oneKey;
                             string oneori = oneSen;
@@ -2173,7 +2173,7 @@ namespace BelbeRia
                         if (OtherKey > 0)
                         {
                             //添加屏蔽词，不满足屏蔽词的不要
-                            if (delENStopWords(OtherstopList, otherSen, oneletter) || delENStopWords(OnestopList, oneSen, otherletter))
+                            if (delENStopWords(OtherstopList, otherSen, otherletter) || delENStopWords(OnestopList, oneSen, oneletter))
                                 continue;
                             otherKeyNum = otherKeyNum + OtherKey;
                             string oneori = oneSen;
@@ -2594,7 +2594,7 @@ namespace BelbeRia
             try
             {
                 Regex reg;
-                if (isIgnoreCase)
+                if (!isIgnoreCase)
                 {
                     reg = new Regex(pattern, RegexOptions.Singleline);
                 }
@@ -2627,7 +2627,7 @@ namespace BelbeRia
             try
             {
                 Regex reg;
-                if (isIgnoreCase)
+                if (!isIgnoreCase)
                 {
                     reg = new Regex(pattern, RegexOptions.None);
                 }
@@ -2831,13 +2831,14 @@ namespace BelbeRia
                         temstr = c.ToString().Trim();
                         if (temstr.Length > 0)
                         {
-                            // Copies the text between the previous hit and this one. For example,
+                            // Copies the text between the previous hit and this one, with the
+                            // whitespace that the trimmed hit leaves at its start. For example,
                             // with "a cat" and pattern "cat" the copied gap is "a ", from index 0
                             // up to Index 2.
-                            temreplacestr = sourcestr.Substring(indexstart, c.Index - indexstart);
+                            temreplacestr = sourcestr.Substring(indexstart, c.Index + c.ToString().IndexOf(temstr) - indexstart);
                             numbers++;
                             // Resumes copying after the trimmed hit text.
-                            indexstart = c.Index + temstr.Length;
+                            indexstart = c.Index + c.ToString().IndexOf(temstr) + temstr.Length;
                             sb.Append(temreplacestr);
                             sb.Append(repLeft);
                             sb.Append(temstr);
@@ -2893,9 +2894,9 @@ namespace BelbeRia
                         temstr = c.ToString().Trim();
                         if (temstr.Length > 0)
                         {
-                            temreplacestr = sourcestr.Substring(indexstart, c.Index - indexstart);
+                            temreplacestr = sourcestr.Substring(indexstart, c.Index + c.ToString().IndexOf(temstr) - indexstart);
                             numbers++;
-                            indexstart = c.Index + temstr.Length;
+                            indexstart = c.Index + c.ToString().IndexOf(temstr) + temstr.Length;
                             sb.Append(temreplacestr);
                             sb.Append(repLeft);
                             sb.Append(temstr);
@@ -2950,9 +2951,9 @@ namespace BelbeRia
                         temstr = c.ToString().Trim();
                         if (temstr.Length > 0)
                         {
-                            temreplacestr = sourcestr.Substring(indexstart, c.Index - indexstart);
+                            temreplacestr = sourcestr.Substring(indexstart, c.Index + c.ToString().IndexOf(temstr) - indexstart);
                             numbers++;
-                            indexstart = c.Index + temstr.Length;
+                            indexstart = c.Index + c.ToString().IndexOf(temstr) + temstr.Length;
                             sb.Append(temreplacestr);
                             sb.Append(repLeft);
                             sb.Append(temstr);
@@ -3009,9 +3010,9 @@ namespace BelbeRia
                         temstr = c.ToString().Trim();
                         if (temstr.Length > 0)
                         {
-                            temreplacestr = sourcestr.Substring(indexstart, c.Index - indexstart);
+                            temreplacestr = sourcestr.Substring(indexstart, c.Index + c.ToString().IndexOf(temstr) - indexstart);
                             numbers++;
-                            indexstart = c.Index + temstr.Length;
+                            indexstart = c.Index + c.ToString().IndexOf(temstr) + temstr.Length;
                             sb.Append(temreplacestr);
                             sb.Append(repLeft);
                             sb.Append(temstr);
@@ -3068,9 +3069,9 @@ namespace BelbeRia
                         temstr = c.ToString().Trim();
                         if (temstr.Length > 0)
                         {
-                            temreplacestr = sourcestr.Substring(indexstart, c.Index - indexstart);
+                            temreplacestr = sourcestr.Substring(indexstart, c.Index + c.ToString().IndexOf(temstr) - indexstart);
                             numbers++;
-                            indexstart = c.Index + temstr.Length;
+                            indexstart = c.Index + c.ToString().IndexOf(temstr) + temstr.Length;
                             sb.Append(temreplacestr);
                             sb.Append(NewChar);
                         }
@@ -3120,9 +3121,9 @@ namespace BelbeRia
                         temstr = c.ToString().Trim();
                         if (temstr.Length > 0)
                         {
-                            temreplacestr = sourcestr.Substring(indexstart, c.Index - indexstart);
+                            temreplacestr = sourcestr.Substring(indexstart, c.Index + c.ToString().IndexOf(temstr) - indexstart);
                             numbers++;
-                            indexstart = c.Index + temstr.Length;
+                            indexstart = c.Index + c.ToString().IndexOf(temstr) + temstr.Length;
                             sb.Append(temreplacestr);
                             sb.Append(NewChar);
                         }
@@ -3175,9 +3176,9 @@ namespace BelbeRia
                         temstr = c.ToString().Trim();
                         if (temstr.Length > 0)
                         {
-                            temreplacestr = sourcestr.Substring(indexstart, c.Index - indexstart);
+                            temreplacestr = sourcestr.Substring(indexstart, c.Index + c.ToString().IndexOf(temstr) - indexstart);
                             numbers++;
-                            indexstart = c.Index + temstr.Length;
+                            indexstart = c.Index + c.ToString().IndexOf(temstr) + temstr.Length;
                             sb.Append(temreplacestr);
                             sb.Append(NewChar);
                             temreplacestr = sourcestr.Substring(indexstart, (sourcestr.Length - indexstart));
@@ -3233,9 +3234,9 @@ namespace BelbeRia
                         temstr = c.ToString().Trim();
                         if (temstr.Length > 0)
                         {
-                            temreplacestr = sourcestr.Substring(indexstart, c.Index - indexstart);
+                            temreplacestr = sourcestr.Substring(indexstart, c.Index + c.ToString().IndexOf(temstr) - indexstart);
                             numbers++;
-                            indexstart = c.Index + temstr.Length;
+                            indexstart = c.Index + c.ToString().IndexOf(temstr) + temstr.Length;
                             sb.Append(temreplacestr);
                             sb.Append(NewChar);
                             temreplacestr = sourcestr.Substring(indexstart, (sourcestr.Length - indexstart));

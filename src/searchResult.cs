@@ -75,10 +75,10 @@ namespace BelbeRia
             {
 
                 int strLenth = sour.Length;
-                // Trimming happens only when the string is longer than both limits. With a Chinese
-                // left limit of 10, a right limit of 20 and a 15-char string, the whole string
-                // comes back uncut on either side.
-                if (!(totalCHleft < strLenth && totalCHright < strLenth))
+                // Trimming happens only when the string is longer than its own side's limit. With
+                // a Chinese left limit of 10, a right limit of 20 and a 15-char string, the left
+                // context is cut and the right one comes back whole.
+                if (strLenth <= (leftOrRight == 1 ? totalCHright : totalCHleft))
                 {
                     return sour;
                 }
@@ -116,9 +116,9 @@ namespace BelbeRia
                 // rejoined with single spaces and always ends with a trailing space.
                 string[] aimStrArr = aimStr.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 int totalword = aimStrArr.Length;
-                // The same both-limits rule as the Chinese cut applies, counted in words instead
-                // of characters.
-                if (!(totalENleft < totalword && totalENright < totalword))
+                // The same own-side rule as the Chinese cut applies, counted in words instead of
+                // characters.
+                if (totalword <= (leftOrRight == 1 ? totalENright : totalENleft))
                 {
                     return sour;
                 }

@@ -40,16 +40,20 @@ namespace BelbeRia.Tests
         public void ChineseMatchesAsSubstringEnglishAsWholeWord()
         {
             string one = Ui.TempDir();
-            Ui.Write(one, "ce.txt", "我的书架很大。", "这本书很好。", "My bookshelf is big.", "This book is good.");
+            Ui.Write(one, "ce.txt", "我的书架很大。", "这是好书", "他有书。", "My bookshelf is big.", "This book is good.", "He has a Book.");
             FrmCh_En form = Open(one, one);
             Ui.Set(form, "keywordCh", "书");
             Ui.Search(form, "btnOneToOne");
-            Assert.Equal(2, form.TotalSearchresult.Count);
+            Assert.Equal(3, form.TotalSearchresult.Count);
 
             Ui.Set(form, "keywordCh", "");
             Ui.Set(form, "keywordEn", "book");
+            Ui.Check(form, "cbCaseSensitive", true);
             Ui.Search(form, "btnOneToOne");
             Assert.Equal("This book is good.", Assert.Single(form.TotalSearchresult).strEnSentence.Replace("<font color = 'red'>", "").Replace("</font>", ""));
+            Ui.Check(form, "cbCaseSensitive", false);
+            Ui.Search(form, "btnOneToOne");
+            Assert.Equal(2, form.TotalSearchresult.Count);
             form.Close();
         }
     }

@@ -68,6 +68,59 @@ namespace BelbeRia.Tests
         }
 
         [Theory]
+        [InlineData("menuForeign")]
+        [InlineData("menuRegEx")]
+        public void TickedCaseBoxMatchesCase(string menu)
+        {
+            string dir = Ui.TempDir();
+            Ui.Write(dir, "s-a.txt", "a书。", "b书。");
+            Ui.Write(dir, "t-a.txt", "A book.", "A Book.");
+            Form form = Open(menu, dir, dir);
+            Ui.Set(form, "keywordEn", "book");
+            Ui.Check(form, "cbCaseSensitive", true);
+            Ui.Search(form, "btnOneToOne");
+            Assert.Single(Ui.Field<List<searchResult>>(form, "TotalSearchresult"));
+            Ui.Check(form, "cbCaseSensitive", false);
+            Ui.Search(form, "btnOneToOne");
+            Assert.Equal(2, Ui.Field<List<searchResult>>(form, "TotalSearchresult").Count);
+            form.Close();
+        }
+
+        [Fact]
+        public void RegExHitKeepsItsContextAndStopWordsUseTheirOwnSidesLetters()
+        {
+            string dir = Ui.TempDir(), save = Ui.TempDir();
+            Ui.Write(dir, "s-a.txt", "书一。", "书二。");
+            Ui.Write(dir, "t-a.txt", "A bookcase.", "A pen.");
+            Form form = Open("menuRegEx", dir, save);
+            Ui.Set(form, "tbCharacter", "абвгд");
+            Ui.Set(form, "tbStopEn", "book");
+            Ui.Search(form, "btnOneToOne");
+            Assert.Equal(2, Ui.Field<List<searchResult>>(form, "TotalSearchresult").Count);
+
+            Ui.Set(form, "keywordEn", @"\spen");
+            Ui.Check(form, "cbOnlyShowInBox", false);
+            Ui.Search(form, "btnOneToOne");
+            Assert.Equal("[书]二。\r\nA [pen].\r\n", Ui.Saved(save));
+            Assert.Equal(".", Assert.Single(Ui.Field<List<searchResult>>(form, "TotalSearchresult")).strEnRight);
+            form.Close();
+        }
+
+        [Fact]
+        public void PartialModeOffersTheNewFoldersTexts()
+        {
+            string a = Ui.TempDir(), b = Ui.TempDir();
+            Ui.Write(a, "s-a.txt", "a");
+            Ui.Write(b, "s-b.txt", "b");
+            Form form = Open("menuRegEx", a, a);
+            Ui.Check(form, "cbSearchInPartial", true);
+            Ui.Set(form, "txtSourcePath", b);
+            Ui.Check(form, "cbSearchInPartial", true);
+            Assert.Equal(new[] { "s-b.txt" }, Ui.Find<ComboBox>(form, "combTxtPath").Items.Cast<string>());
+            form.Close();
+        }
+
+        [Theory]
         [InlineData(false)]
         [InlineData(true)]
         public void SourceKeywordAloneMatchesOtherLettersAsWholeWords(bool caseBox)
