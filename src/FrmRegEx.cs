@@ -552,7 +552,7 @@ namespace BelbeRia
         /// <summary>
         /// Clearing the main form's reference lets it create a fresh instance next time.
         /// </summary>
-        private void FrmCh_En_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmRegEx_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.FM3.frmRegEx = null;
         }

@@ -728,7 +728,7 @@ namespace BelbeRia
             this.Name = "FrmRegEx";
             base.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Bilingual regular retrieval";
-            base.FormClosing += new FormClosingEventHandler(this.FrmCh_En_FormClosing);
+            base.FormClosing += new FormClosingEventHandler(this.FrmRegEx_FormClosing);
             base.Load += new EventHandler(this.FrmRegEx_Load);
             this.tabPage2.ResumeLayout(false);
             this.groupBox2.ResumeLayout(false);
