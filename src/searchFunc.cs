@@ -135,8 +135,8 @@ namespace BelbeRia
                         // After a match k is the last matched index, so k + 1 is the character
                         // that follows the hit. In the padded " is " searched for "is", k ends at
                         // 2, k + 1 = 3 is the trailing space, and k - t = 0 is the leading space.
-                        string before = sourcestr[k + 1].ToString();
-                        string after = sourcestr[k - t].ToString();
+                        string after = sourcestr[k + 1].ToString();
+                        string before = sourcestr[k - t].ToString();
                         // letter is the set of characters treated as part of a word. A hit counts
                         // only when neither neighbour is in that set, so "is" is counted in "it is
                         // here" but not in "this".
@@ -186,8 +186,8 @@ namespace BelbeRia
                     }
                     if (i == t - 1)
                     {
-                        string before = sourcestr[k + 1].ToString();
-                        string after = sourcestr[k - t].ToString();
+                        string after = sourcestr[k + 1].ToString();
+                        string before = sourcestr[k - t].ToString();
                         if (!(isLetter(before, letter) || isLetter(after, letter)))
                         {
                             j++;
@@ -213,7 +213,7 @@ namespace BelbeRia
         #region "2、替换函数"
 
         /// <summary>
-        /// func115隔行显示的替换
+        /// 隔行显示的替换
         /// </summary>
         /// <param name="findstr">查找词</param>
         /// <param name="replacestr">替换词</param>
@@ -260,7 +260,7 @@ namespace BelbeRia
             k = sourcetot + (regLenth - t) * j;
             char[] charsb = new char[k];
             int p = 0, ii = 0;
-            for (int n = 0, m = 0; n < sourcetot; )
+            for (int n = 0; n < sourcetot; )
             {
                 // j > ii is tested first so that indx[ii] is never read once every hit has been
                 // consumed. With no hits this branch never runs and the text is copied unchanged.
@@ -343,7 +343,7 @@ namespace BelbeRia
             k = sourcetot + (regLenth - t) * j;
             char[] charsb = new char[k];
             int p = 0, ii = 0;
-            for (int n = 0, m = 0; n < sourcetot; )
+            for (int n = 0; n < sourcetot; )
             {
                 if ((j > ii && n == indx[ii]))
                 {
@@ -417,7 +417,7 @@ namespace BelbeRia
             k = sourcetot + (regLenth - t) * j;
             char[] charsb = new char[k];
             int p = 0, ii = 0;
-            for (int n = 0, m = 0; n < sourcetot; )
+            for (int n = 0; n < sourcetot; )
             {
                 if ((j > ii && n == indx[ii]))
                 {
@@ -453,7 +453,7 @@ namespace BelbeRia
             return j;
         }
         /// <summary>
-        /// func115隔行显示的替换
+        /// 隔行显示的替换
         /// </summary>
         /// <param name="findstr">查找词</param>
         /// <param name="replacestr">替换词</param>
@@ -490,8 +490,8 @@ namespace BelbeRia
                     {
                         // Neighbours are read from the padded string, so index l + 1 and l - t
                         // stay in range for hits at either end of the line.
-                        string before = sourcestr[l + 1].ToString();
-                        string after = sourcestr[l - t].ToString();
+                        string after = sourcestr[l + 1].ToString();
+                        string before = sourcestr[l - t].ToString();
                         if (!(isLetter(before, letter) || isLetter(after, letter)))
                         {
                             indx.Add(l - t + 1);
@@ -503,7 +503,7 @@ namespace BelbeRia
             k = sourcetot + (regLenth - t) * j;
             char[] charsb = new char[k];
             int p = 0, ii = 0;
-            for (int n = 0, m = 0; n < sourcetot;)
+            for (int n = 0; n < sourcetot;)
             {
                 if ((j > ii && n == indx[ii]))
                 {
@@ -567,8 +567,8 @@ namespace BelbeRia
                     }
                     if (i == t - 1)
                     {
-                        string before = sourcestr[l + 1].ToString();
-                        string after = sourcestr[l - t].ToString();
+                        string after = sourcestr[l + 1].ToString();
+                        string before = sourcestr[l - t].ToString();
                         if (!(isLetter(before, letter) || isLetter(after, letter)))
                         {
                             indx.Add(l - t + 1);
@@ -585,7 +585,7 @@ namespace BelbeRia
             k = sourcetot + (regLenth - t) * j;
             char[] charsb = new char[k];
             int p = 0, ii = 0;
-            for (int n = 0, m = 0; n < sourcetot;)
+            for (int n = 0; n < sourcetot;)
             {
                 if ((j > ii && n == indx[ii]))
                 {
@@ -662,8 +662,8 @@ namespace BelbeRia
                     }
                     if (i == t - 1)
                     {
-                        string before = sourcestr[l + 1].ToString();
-                        string after = sourcestr[l - t].ToString();
+                        string after = sourcestr[l + 1].ToString();
+                        string before = sourcestr[l - t].ToString();
                         if (!(isLetter(before, letter) || isLetter(after, letter)))
                         {
                             indx.Add(l - t + 1);
@@ -679,7 +679,7 @@ namespace BelbeRia
             k = sourcetot + (regLenth - t) * j;
             char[] charsb = new char[k];
             int p = 0, ii = 0;
-            for (int n = 0, m = 0; n < sourcetot;)
+            for (int n = 0; n < sourcetot;)
             {
                 if ((j > ii && n == indx[ii]))
                 {
@@ -754,8 +754,8 @@ namespace BelbeRia
                     }
                     if (i == t - 1)
                     {
-                        string before = sourcestr[l + 1].ToString();
-                        string after = sourcestr[l - t].ToString();
+                        string after = sourcestr[l + 1].ToString();
+                        string before = sourcestr[l - t].ToString();
                         if (!(isLetter(before, letter) || isLetter(after, letter)))
                         {
                             indx.Add(l - t + 1);
@@ -770,7 +770,7 @@ namespace BelbeRia
             k = sourcetot + (regLenth - t) * j;
             char[] charsb = new char[k];
             int p = 0, ii = 0;
-            for (int n = 0, m = 0; n < sourcetot;)
+            for (int n = 0; n < sourcetot;)
             {
                 if ((j > ii && n == indx[ii]))
                 {
@@ -820,7 +820,7 @@ namespace BelbeRia
         /// <param name="keyEN"></param>
         /// <param name="lines"></param>
         /// <param name="type"></param>
-        /// <param name="CHtopList"></param>
+        /// <param name="CHstopList"></param>
         /// <param name="ENstopList"></param>
         /// <param name="txtIndex"></param>
         /// <param name="letter"></param>
@@ -829,7 +829,7 @@ namespace BelbeRia
         /// <param name="isAlignment"></param>
         /// <returns></returns>
         public List<searchResult> searchInOneTxt(string keyCH, string keyEN, string[] lines, int type,
-           List<string> CHtopList, List<string> ENstopList, int txtIndex, string letter,
+           List<string> CHstopList, List<string> ENstopList, int txtIndex, string letter,
            ref int otherKeyNum, ref int enKeyNum, ref bool isAlignment)
         {
             // Searches one file holding both languages. lines is split into parallel Chinese and
@@ -865,7 +865,7 @@ namespace BelbeRia
                         if (enKey > 0)
                         {
                             //添加屏蔽词，不满足屏蔽词的不要
-                            if (delENStopWords(ENstopList, enlines[i], letter) || delCHStopWords(CHtopList, chlines[i]))
+                            if (delENStopWords(ENstopList, enlines[i], letter) || delCHStopWords(CHstopList, chlines[i]))
                                 continue;
 
                             // Counts are added to the caller's running totals, not reset here, so
@@ -892,8 +892,7 @@ namespace BelbeRia
                             // Sentence_EN[1] always exists.
                             if (Sentence_EN.Length == 1)
                             {
-                                string Sentence_EN_s = Sentence_EN[0];
-                                Sentence_EN = new string[2] { " ", Sentence_EN_s };
+                                Sentence_EN = new string[2] { " ", Sentence_EN[0] };
                             }
 
                             string ensrc = enlines[i];
@@ -918,7 +917,7 @@ namespace BelbeRia
                         {
                             // Stop words on either side drop the pair, even though only the
                             // Chinese key was searched.
-                            if (delENStopWords(ENstopList, enlines[i], letter) || delCHStopWords(CHtopList, chlines[i]))
+                            if (delENStopWords(ENstopList, enlines[i], letter) || delCHStopWords(CHstopList, chlines[i]))
                                 continue;
                             otherKeyNum = otherKeyNum + chKey;
                             string src = chlines[i];
@@ -940,7 +939,7 @@ namespace BelbeRia
                         enKey = FindAll(keyEN, enlines[i], letter);
                         if (enKey > 0)
                         {
-                            if (delENStopWords(ENstopList, enlines[i], letter) || delCHStopWords(CHtopList, chlines[i]))
+                            if (delENStopWords(ENstopList, enlines[i], letter) || delCHStopWords(CHstopList, chlines[i]))
                                 continue;
                             enKeyNum = enKeyNum + enKey;
 
@@ -951,8 +950,7 @@ namespace BelbeRia
                             string[] Sentence_EN = src.Split(sp, 2, StringSplitOptions.None);
                             if (Sentence_EN.Length == 1)
                             {
-                                string Sentence_EN_s = Sentence_EN[0];
-                                Sentence_EN = new string[2] { " ", Sentence_EN_s };
+                                Sentence_EN = new string[2] { " ", Sentence_EN[0] };
                             }
 
                             string ensrc = enlines[i];
@@ -974,7 +972,7 @@ namespace BelbeRia
         /// <param name="keyEN"></param>
         /// <param name="lines"></param>
         /// <param name="type"></param>
-        /// <param name="CHtopList"></param>
+        /// <param name="CHstopList"></param>
         /// <param name="ENstopList"></param>
         /// <param name="txtIndex"></param>
         /// <param name="letter"></param>
@@ -983,7 +981,7 @@ namespace BelbeRia
         /// <param name="isAlignment"></param>
         /// <returns></returns>
         public List<searchResult> searchInOneTxtIgnoreCase(string keyCH, string keyEN, string[] lines, int type,
-           List<string> CHtopList, List<string> ENstopList, int txtIndex, string letter,
+           List<string> CHstopList, List<string> ENstopList, int txtIndex, string letter,
            ref int otherKeyNum, ref int enKeyNum, ref bool isAlignment)
         {
             // Case-blind version of searchInOneTxt. Only the English search and highlight ignore
@@ -1011,7 +1009,7 @@ namespace BelbeRia
                         enKey = FindAllIgnoreCase(keyEN, enlines[i], letter);
                         if (enKey > 0)
                         {
-                            if (delENStopWords(ENstopList, enlines[i], letter) || delCHStopWords(CHtopList, chlines[i]))
+                            if (delENStopWords(ENstopList, enlines[i], letter) || delCHStopWords(CHstopList, chlines[i]))
                                 continue;
                             enKeyNum = enKeyNum + enKey;
                             otherKeyNum = otherKeyNum + chKey;
@@ -1029,8 +1027,7 @@ namespace BelbeRia
                             string[] Sentence_EN = src.Split(sp, 2, StringSplitOptions.None);
                             if (Sentence_EN.Length == 1)
                             {
-                                string Sentence_EN_s = Sentence_EN[0];
-                                Sentence_EN = new string[2] { " ", Sentence_EN_s };
+                                Sentence_EN = new string[2] { " ", Sentence_EN[0] };
                             }
 
                             string ensrc = enlines[i];
@@ -1052,7 +1049,7 @@ namespace BelbeRia
                         chKey = FindAll(keyCH, chlines[i]);
                         if (chKey > 0)
                         {
-                            if (delENStopWords(ENstopList, enlines[i], letter) || delCHStopWords(CHtopList, chlines[i]))
+                            if (delENStopWords(ENstopList, enlines[i], letter) || delCHStopWords(CHstopList, chlines[i]))
                                 continue;
                             otherKeyNum = otherKeyNum + chKey;
                             string src = chlines[i];
@@ -1072,7 +1069,7 @@ namespace BelbeRia
                         enKey = FindAllIgnoreCase(keyEN, enlines[i], letter);
                         if (enKey > 0)
                         {
-                            if (delENStopWords(ENstopList, enlines[i], letter) || delCHStopWords(CHtopList, chlines[i]))
+                            if (delENStopWords(ENstopList, enlines[i], letter) || delCHStopWords(CHstopList, chlines[i]))
                                 continue;
                             enKeyNum = enKeyNum + enKey;
 
@@ -1083,8 +1080,7 @@ namespace BelbeRia
                             string[] Sentence_EN = src.Split(sp, 2, StringSplitOptions.None);
                             if (Sentence_EN.Length == 1)
                             {
-                                string Sentence_EN_s = Sentence_EN[0];
-                                Sentence_EN = new string[2] { " ", Sentence_EN_s };
+                                Sentence_EN = new string[2] { " ", Sentence_EN[0] };
                             }
 
                             string ensrc = enlines[i];
@@ -1285,8 +1281,7 @@ namespace BelbeRia
 
                             if (Sentence_EN.Length == 1)
                             {
-                                string Sentence_EN_s = Sentence_EN[0];
-                                Sentence_EN = new string[2] { " ", Sentence_EN_s };
+                                Sentence_EN = new string[2] { " ", Sentence_EN[0] };
                             }
 
                             string ensrc = enLineList[i];
@@ -1341,8 +1336,7 @@ namespace BelbeRia
                             string[] Sentence_EN = src.Split(sp, 2, StringSplitOptions.None);
                             if (Sentence_EN.Length == 1)
                             {
-                                string Sentence_EN_s = Sentence_EN[0];
-                                Sentence_EN = new string[2] { " ", Sentence_EN_s };
+                                Sentence_EN = new string[2] { " ", Sentence_EN[0] };
                             }
 
                             string ensrc = enLineList[i];
@@ -1411,8 +1405,7 @@ namespace BelbeRia
                             string[] Sentence_EN = src.Split(sp, 2, StringSplitOptions.None);
                             if (Sentence_EN.Length == 1)
                             {
-                                string Sentence_EN_s = Sentence_EN[0];
-                                Sentence_EN = new string[2] { " ", Sentence_EN_s };
+                                Sentence_EN = new string[2] { " ", Sentence_EN[0] };
                             }
 
                             string ensrc = enLineList[i];
@@ -1464,8 +1457,7 @@ namespace BelbeRia
                             string[] Sentence_EN = src.Split(sp, 2, StringSplitOptions.None);
                             if (Sentence_EN.Length == 1)
                             {
-                                string Sentence_EN_s = Sentence_EN[0];
-                                Sentence_EN = new string[2] { " ", Sentence_EN_s };
+                                Sentence_EN = new string[2] { " ", Sentence_EN[0] };
                             }
                             string ensrc = enLineList[i];
                             replaceAllIgnoreCase(keyEN, "<font color = 'red'>" + keyEN + "</font>", ref ensrc, letter);
@@ -1553,8 +1545,7 @@ namespace BelbeRia
                             string[] Sentence_EN = other.Split(sp, 2, StringSplitOptions.None);
                             if (Sentence_EN.Length == 1)
                             {
-                                string Sentence_EN_s = Sentence_EN[0];
-                                Sentence_EN = new string[2] { " ", Sentence_EN_s };
+                                Sentence_EN = new string[2] { " ", Sentence_EN[0] };
                             }
 
                             string ensrc = enSen;
@@ -1609,8 +1600,7 @@ namespace BelbeRia
                             string[] Sentence_EN = other.Split(sp, 2, StringSplitOptions.None);
                             if (Sentence_EN.Length == 1)
                             {
-                                string Sentence_EN_s = Sentence_EN[0];
-                                Sentence_EN = new string[2] { " ", Sentence_EN_s };
+                                Sentence_EN = new string[2] { " ", Sentence_EN[0] };
                             }
 
                             string ensrc = enSen;
@@ -1692,8 +1682,7 @@ namespace BelbeRia
                             string[] Sentence_EN = other.Split(sp, 2, StringSplitOptions.None);
                             if (Sentence_EN.Length == 1)
                             {
-                                string Sentence_EN_s = Sentence_EN[0];
-                                Sentence_EN = new string[2] { " ", Sentence_EN_s };
+                                Sentence_EN = new string[2] { " ", Sentence_EN[0] };
                             }
 
                             string ensrc = enSen;
@@ -1748,8 +1737,7 @@ namespace BelbeRia
                             string[] Sentence_EN = other.Split(sp, 2, StringSplitOptions.None);
                             if (Sentence_EN.Length == 1)
                             {
-                                string Sentence_EN_s = Sentence_EN[0];
-                                Sentence_EN = new string[2] { " ", Sentence_EN_s };
+                                Sentence_EN = new string[2] { " ", Sentence_EN[0] };
                             }
 
                             string ensrc = enSen;
@@ -1820,8 +1808,7 @@ namespace BelbeRia
 
                             if (Sentence_EN.Length == 1)
                             {
-                                string Sentence_EN_s = Sentence_EN[0];
-                                Sentence_EN = new string[2] { " ", Sentence_EN_s };
+                                Sentence_EN = new string[2] { " ", Sentence_EN[0] };
                             }
 
                             string ensrc = enSen;
@@ -1900,8 +1887,7 @@ namespace BelbeRia
                             string[] Sentence_EN = src.Split(sp, 2, StringSplitOptions.None);
                             if (Sentence_EN.Length == 1)
                             {
-                                string Sentence_EN_s = Sentence_EN[0];
-                                Sentence_EN = new string[2] { " ", Sentence_EN_s };
+                                Sentence_EN = new string[2] { " ", Sentence_EN[0] };
                             }
 
                             string ensrc = enSen;
@@ -1935,10 +1921,10 @@ namespace BelbeRia
                 return rdsL;
             }
 
-            // Otherlines, the first list from splitParaLines, is read as oneSen, and onelines as
+            // onelines, the first list from splitParaLines, is read as oneSen, and Otherlines as
             // otherSen. keyOne is applied to outObj[0] and keyOther to outObj[1].
-            List<string> Otherlines = (List<string>)outObj[0];
-            List<string> onelines = (List<string>)outObj[1];
+            List<string> onelines = (List<string>)outObj[0];
+            List<string> Otherlines = (List<string>)outObj[1];
             int oneKey = 0;
             int OtherKey = 0;
             string[] sp = new string[] { "#@@@@@@#" };
@@ -1949,14 +1935,14 @@ namespace BelbeRia
 
             if (keyOne != "" && keyOther != "")
             {
-                for (int i = 0; i < Otherlines.Count; i++)
+                for (int i = 0; i < onelines.Count; i++)
                 {
 
                     onekeyresult = "";
                     otherkeyresult = "";
 
-                    otherSen = onelines[i];
-                    oneSen = Otherlines[i];
+                    otherSen = Otherlines[i];
+                    oneSen = onelines[i];
                     // Matcheskeys returns an empty list when the pattern is invalid, so a bad
                     // pattern yields no hits rather than an exception.
                     oneKey = Matcheskeys(keyOne, oneSen, isIgnorantCase).Count;
@@ -1985,8 +1971,7 @@ namespace BelbeRia
                             string[] Sentence_EN = oneori.Split(sp, 2, StringSplitOptions.None);
                             if (Sentence_EN.Length == 1)
                             {
-                                string Sentence_EN_s = Sentence_EN[0];
-                                Sentence_EN = new string[2] { " ", Sentence_EN_s };
+                                Sentence_EN = new string[2] { " ", Sentence_EN[0] };
                             }
 
                             string ensrc = otherSen;
@@ -2002,10 +1987,10 @@ namespace BelbeRia
             {
                 if (keyOne != "")
                 {
-                    for (int i = 0; i < Otherlines.Count; i++)
+                    for (int i = 0; i < onelines.Count; i++)
                     {
-                        otherSen = onelines[i];
-                        oneSen = Otherlines[i];
+                        otherSen = Otherlines[i];
+                        oneSen = onelines[i];
 
                         onekeyresult = "";
 
@@ -2032,10 +2017,10 @@ namespace BelbeRia
                 }
                 else//仅第二个语言关键词
                 {
-                    for (int i = 0; i < Otherlines.Count; i++)
+                    for (int i = 0; i < onelines.Count; i++)
                     {
-                        otherSen = onelines[i];
-                        oneSen = Otherlines[i];
+                        otherSen = Otherlines[i];
+                        oneSen = onelines[i];
 
 
                         otherkeyresult = "";
@@ -2052,8 +2037,7 @@ namespace BelbeRia
                             string[] Sentence_EN = oneori.Split(sp, 2, StringSplitOptions.None);
                             if (Sentence_EN.Length == 1)
                             {
-                                string Sentence_EN_s = Sentence_EN[0];
-                                Sentence_EN = new string[2] { " ", Sentence_EN_s };
+                                Sentence_EN = new string[2] { " ", Sentence_EN[0] };
                             }
 
                             string ensrc = otherSen;
@@ -2118,8 +2102,7 @@ namespace BelbeRia
                             string[] Sentence_EN = oneori.Split(sp, 2, StringSplitOptions.None);
                             if (Sentence_EN.Length == 1)
                             {
-                                string Sentence_EN_s = Sentence_EN[0];
-                                Sentence_EN = new string[2] { " ", Sentence_EN_s };
+                                Sentence_EN = new string[2] { " ", Sentence_EN[0] };
                             }
 
                             string ensrc = otherSen;
@@ -2181,8 +2164,7 @@ namespace BelbeRia
                             string[] Sentence_EN = oneori.Split(sp, 2, StringSplitOptions.None);
                             if (Sentence_EN.Length == 1)
                             {
-                                string Sentence_EN_s = Sentence_EN[0];
-                                Sentence_EN = new string[2] { " ", Sentence_EN_s };
+                                Sentence_EN = new string[2] { " ", Sentence_EN[0] };
                             }
 
                             string ensrc = otherSen;
@@ -2227,7 +2209,6 @@ namespace BelbeRia
             string oldSen = "";
             string otherSen = "";
             string[] newOtherSen = new string[otherNum];
-            List<string> onekeyresult = new List<string>();
             string newSen = "";
 
             // Uses double-quoted attribute tags, unlike the single-quoted ones in the bilingual
@@ -2805,7 +2786,6 @@ namespace BelbeRia
         /// </summary>
         public int MatcheskeysReplace_fontcolor(string pattern, string sourcestr, ref string StrAfterReplace, string repLeft, string repRight, bool isIgnoreCase)
         {
-            List<string> outobj = new List<string>();
             string temstr;
             int indexstart = 0;
             string temreplacestr = "";
@@ -2868,7 +2848,6 @@ namespace BelbeRia
         /// </summary>
         public int Matcheskeys_crossline_Replace_fontcolor(string pattern, string sourcestr, ref string StrAfterReplace, string repLeft, string repRight, bool isIgnoreCase)
         {
-            List<string> outobj = new List<string>();
             string temstr;
             int indexstart = 0;
             string temreplacestr = "";
@@ -2925,7 +2904,6 @@ namespace BelbeRia
         /// </summary>
         public int MatcheskeysReplaceOne_fontcolor(string pattern, string sourcestr, ref string StrAfterReplace, string repLeft, string repRight, bool isIgnoreCase)
         {
-            List<string> outobj = new List<string>();
             string temstr;
             int indexstart = 0;
             string temreplacestr = "";
@@ -2984,7 +2962,6 @@ namespace BelbeRia
 
         public int Matcheskeys_crossline_ReplaceOne_fontcolor(string pattern, string sourcestr, ref string StrAfterReplace, string repLeft, string repRight, bool isIgnoreCase)
         {
-            List<string> outobj = new List<string>();
             string temstr;
             int indexstart = 0;
             string temreplacestr = "";
@@ -3043,7 +3020,6 @@ namespace BelbeRia
         /// </summary>
         public int MatcheskeysReplace(string pattern, string sourcestr, ref string StrAfterReplace, string NewChar, bool isIgnoreCase)
         {
-            List<string> outobj = new List<string>();
             string temstr;
             int indexstart = 0;
             string temreplacestr = "";
@@ -3095,7 +3071,6 @@ namespace BelbeRia
 
         public int Matcheskeys_crossline_Replace(string pattern, string sourcestr, ref string StrAfterReplace, string NewChar, bool isIgnoreCase)
         {
-            List<string> outobj = new List<string>();
             string temstr;
             int indexstart = 0;
             string temreplacestr = "";
@@ -3150,7 +3125,6 @@ namespace BelbeRia
         /// </summary>
         public int MatcheskeyReplaceOne(string pattern, string sourcestr, ref string StrAfterReplace, string NewChar, bool isIgnoreCase)
         {
-            List<string> outobj = new List<string>();
             string temstr;
             int indexstart = 0;
             string temreplacestr = "";
@@ -3208,7 +3182,6 @@ namespace BelbeRia
         /// </summary>
         public string Matcheskey_crossline_ReplaceOne(string pattern, string sourcestr, ref string StrAfterReplace, string NewChar, bool isIgnoreCase)
         {
-            List<string> outobj = new List<string>();
             string temstr = "";
             int indexstart = 0;
             string temreplacestr = "";
