@@ -97,12 +97,10 @@ namespace BelbeRia
         }
 
         /// <summary>
-        /// Reloads the language list and shows how many entries it holds; ctrlList is not used
-        /// afterwards.
+        /// Reloads the language list and shows how many entries it holds.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-             List<Control> ctrlList=baseFun.getControls(this);
              languageSetting laSetting = new languageSetting();
              paraLan = laSetting.loadLanguageSetting();
              MessageBox.Show(paraLan.Count.ToString());
@@ -114,7 +112,6 @@ namespace BelbeRia
         /// </summary>
         private void FrmMain_Load(object sender, EventArgs e)
         {
-            List<string> faceNameList = new List<string>();
             languageSetting laSetting = new languageSetting();
             paraLan = laSetting.loadLanguageSetting();
             string language = BelbeRia.Properties.Settings.Default.languageSetting;

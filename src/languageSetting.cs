@@ -40,7 +40,7 @@ namespace BelbeRia {
 
             for (int i = 0; i < lines.Length; i++) {
                 // Trim applies only to the prefix test. The patterns run on the untrimmed line.
-                readline = lines[i].ToString().Trim();
+                readline = lines[i].Trim();
 
                 if (readline.StartsWith("<para")) {
                     paraID = Matcheskey(paraIDreg, lines[i]);
@@ -63,21 +63,8 @@ namespace BelbeRia {
                 }
             }
 
-            StringBuilder sb = new StringBuilder();
-
-            //测试para
-            for (int i = 0; i < para.Count; i++) {
-                paralanguage pl = para[i];
-                sb.Append(pl.paraID.ToString());
-                sb.Append("\r\n");
-                sb.Append(pl.chineseSen);
-                sb.Append("\r\n");
-                sb.Append(pl.englisthSen);
-                sb.Append("\r\n");
-
-            }
-            string res = sb.ToString();
-            searchInfo info = new searchInfo();
+            // A new searchInfo swaps its static keys for the texts of the chosen language.
+            new searchInfo();
             return para;
         }
 

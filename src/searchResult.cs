@@ -142,14 +142,14 @@ namespace BelbeRia
                     // The words are reversed to take the last N, then reversed back to restore
                     // reading order. For "a b c d e" with a left limit of 2, this gives "d e ".
                     Array.Reverse(aimStrArr);
-                    List<string> xzx = new List<string>();
+                    List<string> lastWords = new List<string>();
                     for (int i = 0; i < totalENleft; i++)
                     {
-                        xzx.Add(aimStrArr[i]);
+                        lastWords.Add(aimStrArr[i]);
                     }
-                    xzx.Reverse();
+                    lastWords.Reverse();
 
-                    foreach (var item in xzx)
+                    foreach (var item in lastWords)
                     {
                         stb.Append(item);
                         stb.Append(" ");
