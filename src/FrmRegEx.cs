@@ -109,19 +109,19 @@ namespace BelbeRia
                     // The encoding is re-read from the combo text here, so typed text or a change
                     // since the last search applies to this run and to the later view and save.
                     this.myenco = this.getEnco();
-                    int nPTTL = 0;
-                    string val = this.tbCharacter.Text.Trim();
-                    string other = this.tbCharacterOther.Text.Trim();
+                    int paraType = 0;
+                    string strCharacter = this.tbCharacter.Text.Trim();
+                    string strCharacterOther = this.tbCharacterOther.Text.Trim();
                     List<searchResult> searchResults = new List<searchResult>();
                     this.TotalSearchresult.Clear();
                     int totalResultENNum = 0;
                     int totalResultCHNum = 0;
                     int resultCHNum = 0;
                     int resultENNum = 0;
-                    // Convention of the search calls: isempty comes back false when a file pair is
-                    // not aligned. It and the per-file counters are reset after every file so
+                    // Convention of the search calls: isAlignment comes back false when a file pair
+                    // is not aligned. It and the per-file counters are reset after every file so
                     // totals add only that file's hits.
-                    bool isempty = true;
+                    bool isAlignment = true;
                     searchFunc func = new searchFunc();
                     if (this.radsaveInOne.Checked)
                     {
@@ -131,9 +131,9 @@ namespace BelbeRia
                         for (int i = 0; i < needSearchFilePath.Count; i++)
                         {
                             string[] lines = File.ReadAllLines(needSearchFilePath[i], this.myenco);
-                            nPTTL = baseFun.getParaType(lines, val);
-                            searchResults = func.searchInOneTxtRegEx(keyword1, keyword2, lines, nPTTL, this.CHstoplist, this.ENstoplist, this.isIgnorantCase, this.sourcePathList.IndexOf(needSearchFilePath[i]), val, other, ref resultENNum, ref resultCHNum, ref isempty);
-                            if (!isempty)
+                            paraType = baseFun.getParaType(lines, strCharacter);
+                            searchResults = func.searchInOneTxtRegEx(keyword1, keyword2, lines, paraType, this.CHstoplist, this.ENstoplist, this.isIgnorantCase, this.sourcePathList.IndexOf(needSearchFilePath[i]), strCharacter, strCharacterOther, ref resultENNum, ref resultCHNum, ref isAlignment);
+                            if (!isAlignment)
                             {
                                 // OK skips this file and continues. Cancel ends the whole search
                                 // and leaves TotalSearchresult holding only the files processed so
@@ -142,7 +142,7 @@ namespace BelbeRia
                                 {
                                     return;
                                 }
-                                isempty = true;
+                                isAlignment = true;
                             }
                             else
                             {
@@ -152,7 +152,7 @@ namespace BelbeRia
                                     totalResultENNum += resultENNum;
                                     totalResultCHNum += resultCHNum;
                                 }
-                                isempty = true;
+                                isAlignment = true;
                                 resultCHNum = 0;
                                 resultENNum = 0;
                             }
@@ -171,8 +171,8 @@ namespace BelbeRia
                         {
                             _chlines.Clear();
                             _enlines.Clear();
-                            isempty = this.getChEnLines(needSearchFilePath[i], ref _chlines, ref _enlines, ref erro);
-                            if (!isempty)
+                            isAlignment = this.getChEnLines(needSearchFilePath[i], ref _chlines, ref _enlines, ref erro);
+                            if (!isAlignment)
                             {
                                 // OK skips this pair and continues.
                                 if (MessageBox.Show(erro + "\r\n" + searchInfo.NotAlignedSkip, searchInfo.Info, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
@@ -181,14 +181,14 @@ namespace BelbeRia
                                 }
                                 continue;
                             }
-                            searchResults = func.searchInTwoTxtRegEx(keyword1, keyword2, _chlines, _enlines, this.CHstoplist, this.ENstoplist, this.isIgnorantCase, this.sourcePathList.IndexOf(needSearchFilePath[i]), val, other, ref resultENNum, ref resultCHNum, ref isempty);
+                            searchResults = func.searchInTwoTxtRegEx(keyword1, keyword2, _chlines, _enlines, this.CHstoplist, this.ENstoplist, this.isIgnorantCase, this.sourcePathList.IndexOf(needSearchFilePath[i]), strCharacter, strCharacterOther, ref resultENNum, ref resultCHNum, ref isAlignment);
                             if (searchResults.Count > 0)
                             {
                                 this.TotalSearchresult.AddRange(searchResults);
                                 totalResultENNum += resultENNum;
                                 totalResultCHNum += resultCHNum;
                             }
-                            isempty = true;
+                            isAlignment = true;
                             resultCHNum = 0;
                             resultENNum = 0;
                         }
@@ -200,10 +200,10 @@ namespace BelbeRia
                     }
                     else
                     {
-                        saveResult aaa = new saveResult();
+                        saveResult myresult = new saveResult();
                         // Sorting happens before rendering and saving, so the HTML numbering, the
                         // saved output and btnView's 1-based number all refer to the sorted order.
-                        this.TotalSearchresult = aaa.getResultSort(this.TotalSearchresult, this.sortType);
+                        this.TotalSearchresult = myresult.getResultSort(this.TotalSearchresult, this.sortType);
                         bool noBorder = false;
                         if (this.cbnoBorder.Checked)
                         {
@@ -214,15 +214,15 @@ namespace BelbeRia
                         // option only reaches the centred layout.
                         if (this.cbKeyCenter.Checked)
                         {
-                            html = aaa.getResult_keyword_center(this.TotalSearchresult, totalResultCHNum, totalResultENNum, noBorder);
+                            html = myresult.getResult_keyword_center(this.TotalSearchresult, totalResultCHNum, totalResultENNum, noBorder);
                         }
                         else if (this.cbKeyLeftAndRight.Checked)
                         {
-                            html = aaa.getResult_keyword_center_leftAndRightTable(this.TotalSearchresult, totalResultCHNum, totalResultENNum);
+                            html = myresult.getResult_keyword_center_leftAndRightTable(this.TotalSearchresult, totalResultCHNum, totalResultENNum);
                         }
                         else
                         {
-                            html = aaa.getResult(this.TotalSearchresult, totalResultCHNum, totalResultENNum);
+                            html = myresult.getResult(this.TotalSearchresult, totalResultCHNum, totalResultENNum);
                         }
                         // Results are written to disk only when "only show in box" is off.
                         // isOneFile is the inverse of cbSaveToTwoTxt.
@@ -238,7 +238,7 @@ namespace BelbeRia
                             {
                                 comeFrom = true;
                             }
-                            aaa.SaveResult(this.TotalSearchresult, savePath, this.myenco, isOneFile, this.sourcePathList, this.qzCh.Text.Trim(), this.qzEn.Text.Trim(), comeFrom);
+                            myresult.SaveResult(this.TotalSearchresult, savePath, this.myenco, isOneFile, this.sourcePathList, this.qzCh.Text.Trim(), this.qzEn.Text.Trim(), comeFrom);
                         }
                         this.webBrowser1.DocumentText = html;
                     }
@@ -258,23 +258,23 @@ namespace BelbeRia
             }
             else
             {
-                saveResult aaa = new saveResult();
-                string text = this.txtSavePath.Text.Trim();
-                bool flag = true;
+                saveResult myresult = new saveResult();
+                string savePath = this.txtSavePath.Text.Trim();
+                bool isOneFile = true;
                 if (this.cbSaveToTwoTxt.Checked)
                 {
-                    flag = false;
+                    isOneFile = false;
                 }
-                bool flag2 = false;
+                bool comeFrom = false;
                 if (this.cbAddComeFrom.Checked)
                 {
-                    flag2 = true;
+                    comeFrom = true;
                 }
                 try
                 {
                     // Failures are rethrown unchanged, so no success message appears and the
                     // exception reaches the caller.
-                    aaa.SaveResult(this.TotalSearchresult, text, this.myenco, flag, this.sourcePathList, this.qzCh.Text.Trim(), this.qzEn.Text.Trim(), flag2);
+                    myresult.SaveResult(this.TotalSearchresult, savePath, this.myenco, isOneFile, this.sourcePathList, this.qzCh.Text.Trim(), this.qzEn.Text.Trim(), comeFrom);
                     MessageBox.Show("Success!", searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 catch (Exception exception)
@@ -319,8 +319,7 @@ namespace BelbeRia
             dialog.SelectedPath = Directory.GetCurrentDirectory();
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                string pText = dialog.SelectedPath;
-                this.txtSourcePath.Text = pText;
+                this.txtSourcePath.Text = dialog.SelectedPath;
             }
         }
 
@@ -333,7 +332,7 @@ namespace BelbeRia
             string chKeyword = this.keywordCh.Text.Trim();
             string enKeyword = this.keywordEn.Text.Trim();
             string numText = this.tbnum.Text.Trim();
-            saveResult aaa = new saveResult();
+            saveResult myresult = new saveResult();
             searchFunc func = new searchFunc();
             bool ignoreCaseSensitive = false;
             if (!this.cbCaseSensitive.Checked)
@@ -384,7 +383,7 @@ namespace BelbeRia
                             return;
                         }
                         lines = File.ReadAllLines(pFilePath, this.myenco);
-                        pOut = aaa.splitLinesToTableRegEx(lines, keyword, ignoreCaseSensitive);
+                        pOut = myresult.splitLinesToTableRegEx(lines, keyword, ignoreCaseSensitive);
                     }
                     else
                     {
@@ -407,7 +406,7 @@ namespace BelbeRia
                             return;
                         }
                         lines = File.ReadAllLines(pFilePath, this.myenco);
-                        pOut = aaa.splitLinesToTableRegEx(lines, keyword, ignoreCaseSensitive);
+                        pOut = myresult.splitLinesToTableRegEx(lines, keyword, ignoreCaseSensitive);
                     }
                     // An empty table from splitLinesToTableRegEx is treated as a view failure.
                     if (pOut == "")
@@ -495,13 +494,13 @@ namespace BelbeRia
             }
             else
             {
-                bool flag = false;
+                bool isAddToCombTxtpath = false;
                 string strPath = this.txtSourcePath.Text.Trim();
                 if (strPath.Length > 0)
                 {
                     if (Directory.Exists(strPath))
                     {
-                        flag = true;
+                        isAddToCombTxtpath = true;
                         this.combTxtPath.Items.Clear();
                         if (this.pathNameList.Count == 0)
                         {
@@ -522,9 +521,9 @@ namespace BelbeRia
                         this.combTxtPath.Items.AddRange(this.pathNameList.ToArray());
                     }
                 }
-                // A missing or empty source path falls back to whole-collection mode. Setting the
-                // flag re-enters this handler and clears the lists.
-                if (!flag)
+                // A missing or empty source path falls back to whole-collection mode. Checking
+                // cbSearchInAll re-enters this handler and clears the lists.
+                if (!isAddToCombTxtpath)
                 {
                     this.cbSearchInAll.Checked = true;
                     MessageBox.Show(searchInfo.DirectoryError, searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -949,8 +948,7 @@ namespace BelbeRia
             string[] tmplist = this.tbStopCh.Lines;
             for (int i = 0; i < tmplist.Length; i++)
             {
-                string tmp = tmplist[i];
-                string word = tmp.Trim();
+                string word = tmplist[i].Trim();
                 if (word.Length > 0)
                 {
                     this.CHstoplist.Add(word);
@@ -990,8 +988,7 @@ namespace BelbeRia
             string[] tmplist = this.tbStopEn.Lines;
             for (int i = 0; i < tmplist.Length; i++)
             {
-                string tmp = tmplist[i];
-                string word = tmp.Trim();
+                string word = tmplist[i].Trim();
                 if (word.Length > 0)
                 {
                     this.ENstoplist.Add(word);
