@@ -329,8 +329,6 @@ namespace BelbeRia
         /// </summary>
         private void btnView_Click(object sender, EventArgs e)
         {
-            string chKeyword = this.keywordCh.Text.Trim();
-            string enKeyword = this.keywordEn.Text.Trim();
             string numText = this.tbnum.Text.Trim();
             saveResult myresult = new saveResult();
             searchFunc func = new searchFunc();

@@ -54,8 +54,7 @@ namespace BelbeRia
             dlg.SelectedPath = Directory.GetCurrentDirectory();
             if (dlg.ShowDialog() == DialogResult.OK)   //窗体对象是由VS生成，未更好的兼容性，都加上DialogResult
             {
-                string dirPath = dlg.SelectedPath;
-                this.txtSourcePath.Text = dirPath;
+                this.txtSourcePath.Text = dlg.SelectedPath;
             }
         }
 
@@ -380,12 +379,12 @@ namespace BelbeRia
         //返回控件中勾选的预料名
         private List<string> getNeedSearchNameList()
         {
-            List<string> erroList = new List<string>();
+            List<string> nameList = new List<string>();
             foreach (Object item in this.listPath.Items)
             {
-                erroList.Add(item.ToString());
+                nameList.Add(item.ToString());
             }
-            return erroList;
+            return nameList;
         }
 
         /// <summary>
@@ -459,10 +458,8 @@ namespace BelbeRia
         /// </summary>
         private void btnView_Click(object sender, EventArgs e)
         {
-            string keywordsInal = keywordCh.Text.Trim();
-            string keywordsEn = keywordEn.Text.Trim();
             string strNum = tbnum.Text.Trim();
-            saveResult myresut = new saveResult();
+            saveResult myresult = new saveResult();
             searchFunc mysearch = new searchFunc();
             if (sourcePathList.Count == 0)
                 MessageBox.Show(searchInfo.view, searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -505,7 +502,7 @@ namespace BelbeRia
                             return;
                         }
                         string[] strAllInOne = System.IO.File.ReadAllLines(sourpath, this.myenco);
-                        oneShowResult = myresut.splitLinesToTable(strAllInOne, KeyWords, highWords, "");
+                        oneShowResult = myresult.splitLinesToTable(strAllInOne, KeyWords, highWords, "");
                     }
                     else
                     {
@@ -531,7 +528,7 @@ namespace BelbeRia
                             return;
                         }
                         string[] strAllInOne = System.IO.File.ReadAllLines(sourpath, myenco);
-                        oneShowResult = myresut.splitLinesToTable(strAllInOne, KeyWords, highWords, tbCharacter.Text.Trim());
+                        oneShowResult = myresult.splitLinesToTable(strAllInOne, KeyWords, highWords, tbCharacter.Text.Trim());
                     }
                     if (oneShowResult == "")
                     {
@@ -595,9 +592,9 @@ namespace BelbeRia
                 searchRange = sourcePathList;
             }
 
-            string _keywordsInal = keywordCh.Text.Trim();
+            string _keywordsCh = keywordCh.Text.Trim();
             string _keywordsEn = keywordEn.Text.Trim();
-            if (_keywordsInal.Length == 0 && _keywordsEn.Length == 0)
+            if (_keywordsCh.Length == 0 && _keywordsEn.Length == 0)
             {
                 MessageBox.Show(searchInfo.KeywordsEmpty, searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -640,12 +637,12 @@ namespace BelbeRia
 
                     if (this.isIgnorantCase)
                     {
-                        searchR = mysearch.searchInOneTxtOtherIgnoreCase(_keywordsInal, _keywordsEn, allStr, option, CHstoplist, ENstoplist,
+                        searchR = mysearch.searchInOneTxtOtherIgnoreCase(_keywordsCh, _keywordsEn, allStr, option, CHstoplist, ENstoplist,
                         sourcePathList.IndexOf(searchRange[sourIndex]), strCharacter, strCharacterOther, ref enNum, ref chNum, ref isDetectionAlign);
                     }
                     else
                     {
-                        searchR = mysearch.searchInOneTxtOther(_keywordsInal, _keywordsEn, allStr, option, CHstoplist, ENstoplist,
+                        searchR = mysearch.searchInOneTxtOther(_keywordsCh, _keywordsEn, allStr, option, CHstoplist, ENstoplist,
                         sourcePathList.IndexOf(searchRange[sourIndex]), strCharacter, strCharacterOther, ref enNum, ref chNum, ref isDetectionAlign);
                     }
 
@@ -709,12 +706,12 @@ namespace BelbeRia
                     }
                     if (this.isIgnorantCase)
                     {
-                        searchR = mysearch.searchInTwoTxtIgnoreCase(_keywordsInal, _keywordsEn, myCHlines, myENlines, CHstoplist, ENstoplist,
+                        searchR = mysearch.searchInTwoTxtIgnoreCase(_keywordsCh, _keywordsEn, myCHlines, myENlines, CHstoplist, ENstoplist,
                                    sourcePathList.IndexOf(searchRange[sourIndex]), strCharacter, ref enNum, ref chNum, ref isDetectionAlign);
                     }
                     else
                     {
-                        searchR = mysearch.searchInTwoTxt(_keywordsInal, _keywordsEn, myCHlines, myENlines, CHstoplist, ENstoplist,
+                        searchR = mysearch.searchInTwoTxt(_keywordsCh, _keywordsEn, myCHlines, myENlines, CHstoplist, ENstoplist,
                                    sourcePathList.IndexOf(searchRange[sourIndex]), strCharacter, ref enNum, ref chNum, ref isDetectionAlign);
                     }
                     if (searchR.Count > 0)
@@ -745,16 +742,16 @@ namespace BelbeRia
                 // by the context to the left or right of the source or translation keyword across
                 // the whole result set.
                 TotalSearchresult = myresult.getResultSort(TotalSearchresult, sortType);
-                bool addBorder = false;
+                bool noBorder = false;
                 if (cbnoBorder.Checked)
                 {
-                    addBorder = true;
+                    noBorder = true;
                 }
 
                 string htmlResult = "";
                 if (cbKeyCenter.Checked)
                 {
-                    htmlResult = myresult.getResult_keyword_center(TotalSearchresult, totalChNum, totalEnNum, addBorder);
+                    htmlResult = myresult.getResult_keyword_center(TotalSearchresult, totalChNum, totalEnNum, noBorder);
                 }
                 else if (cbKeyLeftAndRight.Checked)
                 {
