@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using de = BelbeRia;
 
 namespace BelbeRia
 {
@@ -61,7 +60,7 @@ namespace BelbeRia
         /// <summary>
         /// 检索结果
         /// </summary>
-        public System.Collections.Generic.List<de.searchResultMulti> TotalSearchresult = new List<de.searchResultMulti>();
+        public System.Collections.Generic.List<searchResultMulti> TotalSearchresult = new List<searchResultMulti>();
 
         /// <summary>
         /// 语料编码
@@ -77,12 +76,10 @@ namespace BelbeRia
         {
             public int Compare(System.Windows.Forms.CheckBox cb1, System.Windows.Forms.CheckBox cb2)
             {
-                // The variable names are crossed, but p1 still comes from cb1, so the order is
-                // ascending.
-                String strName2 = cb1.Name;
-                String strName1 = cb2.Name;
-                int p1= Int32.Parse(strName2.Replace("cbNum", ""));
-                int p2= Int32.Parse(strName1.Replace("cbNum", ""));
+                String strName1 = cb1.Name;
+                String strName2 = cb2.Name;
+                int p1= Int32.Parse(strName1.Replace("cbNum", ""));
+                int p2= Int32.Parse(strName2.Replace("cbNum", ""));
                 return p1.CompareTo(p2);
             }
         }
@@ -95,10 +92,10 @@ namespace BelbeRia
         {
             public int Compare(System.Windows.Forms.TextBox tb1, System.Windows.Forms.TextBox tb2)
             {
-                String strName2 = tb1.Name;
-                String strName1 = tb2.Name;
-                int p1 = Int32.Parse(strName2.Replace("tbTargetQz", ""));
-                int p2 = Int32.Parse(strName1.Replace("tbTargetQz", ""));
+                String strName1 = tb1.Name;
+                String strName2 = tb2.Name;
+                int p1 = Int32.Parse(strName1.Replace("tbTargetQz", ""));
+                int p2 = Int32.Parse(strName2.Replace("tbTargetQz", ""));
                 return p1.CompareTo(p2);
             }
         }
@@ -164,7 +161,7 @@ namespace BelbeRia
 
             if (CH.Length == 0 && EN.Length == 0)
             {
-                MessageBox.Show(de.searchInfo.KeywordsEmpty, de.searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(searchInfo.KeywordsEmpty, searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
 
@@ -172,17 +169,17 @@ namespace BelbeRia
             {
                 // isMatchError returns false when the pattern is rejected, so false means the
                 // pattern is not usable.
-                if (de.baseFun.isMatchError(CH) == false)
+                if (baseFun.isMatchError(CH) == false)
                 {
-                    MessageBox.Show(de.searchInfo.regErro, de.searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(searchInfo.regErro, searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
             }
             if (EN.Length != 0)
             {
-                if (de.baseFun.isMatchError(EN) == false)
+                if (baseFun.isMatchError(EN) == false)
                 {
-                    MessageBox.Show(de.searchInfo.regErro, de.searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(searchInfo.regErro, searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
             }
@@ -194,7 +191,7 @@ namespace BelbeRia
             // save folder.
             if (!System.IO.Directory.Exists(SavePath) || !System.IO.Directory.Exists(SourcePath))
             {
-                MessageBox.Show(de.searchInfo.DirectoryErrorSaveAndSour, de.searchInfo.Errormessage, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                MessageBox.Show(searchInfo.DirectoryErrorSaveAndSour, searchInfo.Errormessage, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
             else
             {
@@ -212,7 +209,7 @@ namespace BelbeRia
 
                 if (needSearchYBQZlist.Count == 0)
                 {
-                    MessageBox.Show("译本数不能为 0 !", de.searchInfo.Info, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                    MessageBox.Show("译本数不能为 0 !", searchInfo.Info, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     return;
                 }
                 //格式 s- ,t1- 
@@ -225,11 +222,11 @@ namespace BelbeRia
 
                 if (SourceFiles.Length == 0)
                 {
-                    MessageBox.Show("目录中没有原文的文本文件，请重新选择！", de.searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("目录中没有原文的文本文件，请重新选择！", searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
 
-                List<de.searchResultMulti> resultList = new List<de.searchResultMulti>();
+                List<searchResultMulti> resultList = new List<searchResultMulti>();
                 TotalSearchresult.Clear();
                 int TotalNum = 0;
                 int num = 0;
@@ -248,7 +245,7 @@ namespace BelbeRia
                 
                
                 // One searcher instance is reused for every file.
-                de.searchFunc mysearch = new de.searchFunc();
+                searchFunc mysearch = new searchFunc();
                 //对每一个文件进行一对多检索
                 for (int i = 0; i < SourceFiles.Length; i++)
                 {
@@ -257,23 +254,23 @@ namespace BelbeRia
                     // sourceST and allTargetST are cleared at the end of each iteration. They must
                     // hold only the current file's lines, or the line-count check below would
                     // compare totals across files.
-                    sourceST.AddRange(arrayLine.ToList());
+                    sourceST.AddRange(arrayLine);
 
                     //加载译本
                     for (int j = 0; j < maxYB; j++)
                     {
                         //找译文路径
-                        var ENpath = de.baseFun.getEnPath(SourceFiles[i], QZ, allTargetQzlist[j]);
+                        var ENpath = baseFun.getEnPath(SourceFiles[i], QZ, allTargetQzlist[j]);
                         // Every translation file must exist. A missing one is reported and ends
                         // the search, as a misaligned one does.
                         if (!System.IO.File.Exists(ENpath))
                         {
-                            MessageBox.Show(ENpath + de.searchInfo.NotExist, de.searchInfo.Errormessage, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            MessageBox.Show(ENpath + searchInfo.NotExist, searchInfo.Errormessage, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             return;
                         }
                         var ENarrayLine = System.IO.File.ReadAllLines(ENpath, myenco);
                         targetST=new List<string>();
-                        targetST.AddRange(ENarrayLine.ToList());
+                        targetST.AddRange(ENarrayLine);
                         // allTargetST[j] lines up with allTargetQzlist[j], which is the order the
                         // alignment check and the search rely on.
                         allTargetST.Add(targetST);
@@ -292,12 +289,12 @@ namespace BelbeRia
                             errMessageList[0] = "原文：" ;
                             errMessageList[1] = SourceFiles[i];
                             errMessageList[2] = "\r\n译文：";
-                            errMessageList[3] = de.baseFun.getEnPath(SourceFiles[i], QZ, allTargetQzlist[j]);
+                            errMessageList[3] = baseFun.getEnPath(SourceFiles[i], QZ, allTargetQzlist[j]);
                             errMessageList[4] = "\r\n没有对齐。";
 
                             // Line N of the source is assumed to align with line N of every
                             // translation, so equal line counts are required.
-                            MessageBox.Show(String.Concat (errMessageList),  de.searchInfo.Errormessage, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            MessageBox.Show(String.Concat (errMessageList),  searchInfo.Errormessage, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             return;
                         }
                 
@@ -327,7 +324,7 @@ namespace BelbeRia
                 }
                 if (TotalSearchresult.Count == 0)
                 {
-                    MessageBox.Show(de.searchInfo.NotFound, de.searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(searchInfo.NotFound, searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     // Clears any earlier results so that stale matches are not left on screen.
                     webBrowser1.DocumentText = "";
                     return;
@@ -335,7 +332,7 @@ namespace BelbeRia
                 }
                 else
                 {
-                    de.saveResult save2html = new de.saveResult();
+                    saveResult save2html = new saveResult();
 
                     // The HTML is built from the totals of all files together with the same prefix
                     // list used for loading, so columns line up with translations.
@@ -424,14 +421,13 @@ namespace BelbeRia
         private void btnSelSource_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.FolderBrowserDialog dialog = new FolderBrowserDialog();
-            dialog.Description = de.searchInfo.SourceDirectory;
+            dialog.Description = searchInfo.SourceDirectory;
             dialog.ShowNewFolderButton = false;
             dialog.SelectedPath = System.IO.Directory.GetCurrentDirectory();
 
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                String Path = dialog.SelectedPath;
-                txtSourcePath.Text = Path;
+                txtSourcePath.Text = dialog.SelectedPath;
             }
         }
 
@@ -439,7 +435,7 @@ namespace BelbeRia
         {
 
             System.Windows.Forms.FolderBrowserDialog dialog = new FolderBrowserDialog();
-            dialog.Description = de.searchInfo.SaveDirectory;
+            dialog.Description = searchInfo.SaveDirectory;
             dialog.ShowNewFolderButton = false;
             dialog.SelectedPath = System.IO.Directory.GetCurrentDirectory();
 
@@ -448,7 +444,7 @@ namespace BelbeRia
         }
         private void combEnco_SelectedIndexChanged(object sender, EventArgs e)
         {
-            myenco = de.baseFun.getEnco(combEnco);
+            myenco = baseFun.getEnco(combEnco);
         }
 
         /// <summary>
@@ -460,15 +456,15 @@ namespace BelbeRia
             // exist" message is shown.
             String SourceFile = "";
             OpenFileDialog dialog = new OpenFileDialog();
-            dialog.Filter = de.searchInfo.TextFile;
-            dialog.Title = de.searchInfo.SourceDirectory;
+            dialog.Filter = searchInfo.TextFile;
+            dialog.Title = searchInfo.SourceDirectory;
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 SourceFile = dialog.FileName;
             }
             if (!System.IO.File.Exists(SourceFile))
             {
-                MessageBox.Show(de.searchInfo.NotExist, de.searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(searchInfo.NotExist, searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
 
@@ -490,13 +486,13 @@ namespace BelbeRia
             // A single prefix has no translation to pair with.
             if (Qz.Count == 1)
             {
-                MessageBox.Show(de.searchInfo.compare, de.searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(searchInfo.compare, searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             //原译文个数和译文个数不匹配
             if ((Qz.Count - 1) != cbybs.SelectedIndex + 2)
             {
-                MessageBox.Show(de.searchInfo.compare, de.searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(searchInfo.compare, searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             tbSourqz.Text = Qz[0].Trim();
@@ -596,7 +592,7 @@ namespace BelbeRia
                 }
 
                 //给予提示
-                System.Windows.Forms.MessageBox.Show(de.searchInfo.FontSettingError + "\r\n" + ex.ToString(), de.searchInfo.Errormessage, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                System.Windows.Forms.MessageBox.Show(searchInfo.FontSettingError + "\r\n" + ex.ToString(), searchInfo.Errormessage, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 
             }
 
@@ -609,7 +605,7 @@ namespace BelbeRia
 
             // Runs after the try/catch and reads the same font settings again, or Tahoma 9 when
             // they could not be used there.
-            clist = de.baseFun.getControls(this.tabControl1);
+            clist = baseFun.getControls(this.tabControl1);
             string name = "";
 
 
