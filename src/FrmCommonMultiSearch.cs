@@ -1,4 +1,3 @@
-using BelbeRia; 
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -133,8 +132,8 @@ namespace BelbeRia
 			// allQzlist receives the prefixes of the first max boxes whether or not they are
 			// checked, and allTargetQz receives all 16. The returned list holds only the enabled
 			// and checked ones.
-			List<string> allTargetQz2 = getQZlist(max, ref allQzlist, ref allTargetQz);
-			if (allTargetQz2.Count == 0)
+			List<string> needSearchYBQZlist = getQZlist(max, ref allQzlist, ref allTargetQz);
+			if (needSearchYBQZlist.Count == 0)
 			{
 				MessageBox.Show("译本数不能为 0 !", searchInfo.Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return;
@@ -158,7 +157,7 @@ namespace BelbeRia
 			List<string> srclist = new List<string>();
 			List<string> tarlist = new List<string>();
 			List<List<string>> tarlistofAll = new List<List<string>>();
-			searchFunc sm2 = new searchFunc();
+			searchFunc mysearch = new searchFunc();
 			for (int j = 0; j < files.Length; j++)
 			{
 				string[] temp = File.ReadAllLines(files[j], myenco);
@@ -193,11 +192,11 @@ namespace BelbeRia
 				if (isIgnorantCase)
 				{
 				   //给出结果 
-				   result = sm2.searchInMultiTxtCommonIgnoreCase(ccKeyWord, ceKeyWord, srclist, tarlistofAll, allTargetQz2, allQzlist, allTargetQz, j, ref tempsearchnum, ref hitNumByFiles,MultiLetters);//给出结果
+				   result = mysearch.searchInMultiTxtCommonIgnoreCase(ccKeyWord, ceKeyWord, srclist, tarlistofAll, needSearchYBQZlist, allQzlist, allTargetQz, j, ref tempsearchnum, ref hitNumByFiles,MultiLetters);//给出结果
 				}
 				else
 				{
-				   result = sm2.searchInMultiTxtCommon(ccKeyWord,ceKeyWord,srclist,tarlistofAll, allTargetQz2 ,allQzlist,allTargetQz,j,ref tempsearchnum,ref hitNumByFiles,MultiLetters);
+				   result = mysearch.searchInMultiTxtCommon(ccKeyWord,ceKeyWord,srclist,tarlistofAll, needSearchYBQZlist ,allQzlist,allTargetQz,j,ref tempsearchnum,ref hitNumByFiles,MultiLetters);
 				}
 				totalnum +=tempsearchnum ;
 				// hitNumByFiles holds this file's hits per translation, and tempHitnum sums them
@@ -290,8 +289,7 @@ namespace BelbeRia
 			openFolderDialog.SelectedPath = Directory.GetCurrentDirectory();
 			if (openFolderDialog.ShowDialog() == DialogResult.OK)
 			{
-				string localFilePath = openFolderDialog.SelectedPath;
-				this.txtSourcePath.Text = localFilePath;
+				this.txtSourcePath.Text = openFolderDialog.SelectedPath;
 			}
 
 		}
