@@ -323,7 +323,7 @@ namespace BelbeRia
             //如果勾选了指定检索范围
             List<string> searchRange = sourcePathList;
             if (!this.cbSearchInAll.Checked)
-                searchRange = baseFun.getNeddSearchFilePath(sourcePathList, pathNameList, needSearchNameList);
+                searchRange = baseFun.getNeedSearchFilePath(sourcePathList, pathNameList, needSearchNameList);
 
             string _keywordsCh = keywordCh.Text.Trim();
             string _keywordsEn = keywordEn.Text.Trim();

@@ -77,7 +77,7 @@ namespace BelbeRia
                 }
                 else
                 {
-                    needSearchFilePath = baseFun.getNeddSearchFilePath(this.sourcePathList, this.pathNameList, this.needSearchNameList);
+                    needSearchFilePath = baseFun.getNeedSearchFilePath(this.sourcePathList, this.pathNameList, this.needSearchNameList);
                 }
                 string keyword1 = this.keywordCh.Text.Trim();
                 string keyword2 = this.keywordEn.Text.Trim();

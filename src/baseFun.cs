@@ -96,7 +96,7 @@ namespace BelbeRia
         /// <summary>
         /// 按文件名在names中的下标，取paths中对应的完整路径
         /// </summary>
-        public static List<string> getNeddSearchFilePath(List<string> paths, List<string> names, List<string> wanted)
+        public static List<string> getNeedSearchFilePath(List<string> paths, List<string> names, List<string> wanted)
         {
             List<string> needPath = new List<string>();
             foreach (string name in wanted)

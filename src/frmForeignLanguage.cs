@@ -584,7 +584,7 @@ namespace BelbeRia
                 // In partial mode, only the names the user moved into listPath are searched. They
                 // are mapped back to full paths through the index pairing between sourcePathList
                 // and pathNameList.
-                searchRange = baseFun.getNeddSearchFilePath(sourcePathList, pathNameList, needSearchNameList);
+                searchRange = baseFun.getNeedSearchFilePath(sourcePathList, pathNameList, needSearchNameList);
             }
             else
             {

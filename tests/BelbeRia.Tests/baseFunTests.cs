@@ -40,11 +40,11 @@ namespace BelbeRia.Tests
         }
 
         [Fact]
-        public void getNeddSearchFilePathMapsNamesToTheirPaths()
+        public void getNeedSearchFilePathMapsNamesToTheirPaths()
         {
             List<string> paths = new List<string> { "/x/a.txt", "/y/b.txt", "/z/c.txt" };
             List<string> names = new List<string> { "a.txt", "b.txt", "c.txt" };
-            Assert.Equal(new List<string> { "/z/c.txt", "/x/a.txt" }, baseFun.getNeddSearchFilePath(paths, names, new List<string> { "c.txt", "a.txt" }));
+            Assert.Equal(new List<string> { "/z/c.txt", "/x/a.txt" }, baseFun.getNeedSearchFilePath(paths, names, new List<string> { "c.txt", "a.txt" }));
         }
 
         [Fact]
