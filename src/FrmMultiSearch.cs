@@ -448,7 +448,7 @@ namespace BelbeRia
         }
 
         /// <summary>
-        /// (1)双击原文前缀弹出选择文件：自动添加原文译本前缀
+        /// 双击原文前缀弹出选择文件：自动添加原文译本前缀
         /// </summary>
         private void tbSourqz_DoubleClick(object sender, EventArgs e)
         {

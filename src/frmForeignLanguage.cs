@@ -736,7 +736,7 @@ namespace BelbeRia
             }
             else
             {
-                //5.对所有检索到了的结果排序
+                //对所有检索到了的结果排序
                 saveResult myresult = new saveResult();
                 // Sorting happens after all files are gathered, because sortType 1–4 orders hits
                 // by the context to the left or right of the source or translation keyword across
@@ -759,7 +759,7 @@ namespace BelbeRia
                 }
                 else
                     htmlResult = myresult.getResult(TotalSearchresult, totalChNum, totalEnNum);
-                //6.保存检索结果
+                //保存检索结果
                 if (!cbOnlyShowInBox.Checked)
                 {
                     bool isAllInOne = true;
